@@ -1,0 +1,45 @@
+using UnityEngine;
+
+public class LoadedAssetBundle
+{
+
+
+    public AssetBundle assetBundle;
+    public int referencedCount;
+
+    public LoadedAssetBundle(AssetBundle assetBundle, int referencedCount)
+    {
+        this.assetBundle = assetBundle;
+        this.referencedCount = referencedCount;
+    }
+
+    public int AddReference()
+    {
+        referencedCount++;
+        return referencedCount;
+    }
+
+    public int DeleteReference(int removeCounts = 1)
+    {
+        referencedCount-= removeCounts;
+        return referencedCount;
+    }
+
+    /// <summary>
+    /// Zeroes the count even when no bundle is held. Unload(true) also destroys objects already
+    /// loaded from the bundle.
+    /// </summary>
+    public void Unload()
+    {
+       referencedCount = 0;
+       if( assetBundle == null)
+        {
+            return;
+        }
+
+       assetBundle.Unload(true);
+
+       assetBundle = null;
+    }
+
+}
