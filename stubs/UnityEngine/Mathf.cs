@@ -1,0 +1,32 @@
+// Stand-in for UnityEngine.Mathf: the float helpers the game uses.
+using System;
+
+namespace UnityEngine
+{
+    public struct Mathf
+    {
+        public const float Infinity = float.PositiveInfinity;
+
+        public static float Clamp01(float value)
+        {
+            return value < 0f ? 0f : value > 1f ? 1f : value;
+        }
+
+        public static float Floor(float f)
+        {
+            return MathF.Floor(f);
+        }
+
+        public static float Min(float a, float b)
+        {
+            return a < b ? a : b;
+        }
+
+        /// <summary>Goes from 0 up to length and back, over and over, as t grows.</summary>
+        public static float PingPong(float t, float length)
+        {
+            float r = t - MathF.Floor(t / (length * 2f)) * length * 2f;
+            return length - MathF.Abs(r - length);
+        }
+    }
+}
