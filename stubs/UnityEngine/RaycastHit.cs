@@ -1,0 +1,11 @@
+// Stand-in for UnityEngine.RaycastHit: where a raycast hit which collider.
+namespace UnityEngine
+{
+    public struct RaycastHit
+    {
+        public Vector3 point { get; internal set; }
+        public float distance { get; internal set; }
+        public Collider collider { get; internal set; }
+        public Transform transform { get { return collider != null ? collider.transform : null; } }
+    }
+}
