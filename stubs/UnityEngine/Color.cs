@@ -16,11 +16,6 @@ namespace UnityEngine
             this.a = a;
         }
 
-        public Color(float r, float g, float b)
-            : this(r, g, b, 1f)
-        {
-        }
-
         public override string ToString()
         {
             return string.Format("RGBA({0:F3}, {1:F3}, {2:F3}, {3:F3})", r, g, b, a);
