@@ -1,0 +1,22 @@
+using LuaInterface;
+
+/// <summary>
+/// Starts a LuaState with the bindings in the build registered the way LuaBinder.Bind does (global
+/// module for the classes without a namespace, module Gear for the Gear types), until LuaBinder
+/// itself is in the build. Dispose the state at the end of the test.
+/// </summary>
+public static class LuaTestState
+{
+    public static LuaState Start()
+    {
+        LuaState L = new LuaState();
+        L.Start();
+        L.BeginModule(null);
+        L.BeginModule("Gear");
+        Gear_BundlePackageLocationWrap.Register(L);
+        Gear_BundleStorageLocationWrap.Register(L);
+        L.EndModule();
+        L.EndModule();
+        return L;
+    }
+}
