@@ -1,6 +1,7 @@
 // Stand-in for ToLua's LuaInterface.LuaTable: a Lua table read from C#.
 using System.IO;
 using System.Text;
+using System.Text.Encodings.Web;
 using System.Text.Json;
 using KLua = KeraLua.Lua;
 using LuaType = KeraLua.LuaType;
@@ -64,12 +65,13 @@ namespace LuaInterface
             return a;
         }
 
-        /// <summary>The table as JSON: a sequence is an array, any other table an object.</summary>
+        /// <summary>The table as JSON (text unescaped, UTF-8): a sequence is an array, any other table
+        /// an object.</summary>
         public string ToJson()
         {
             KLua l = state.lua;
             MemoryStream stream = new MemoryStream();
-            using (Utf8JsonWriter w = new Utf8JsonWriter(stream))
+            using (Utf8JsonWriter w = new Utf8JsonWriter(stream, new JsonWriterOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping }))
             {
                 PushRef(l);
                 Write(l, w);
@@ -106,7 +108,7 @@ namespace LuaInterface
             l.CheckStack(4);
             long n = l.RawLen(-1), count = 0;
             l.PushNil();
-            while (l.Next(-2)) 
+            while (l.Next(-2))
             {
                 count++;
                 l.Pop(1);

@@ -18,12 +18,13 @@ public class LuaRuntimeTests : IDisposable
     {
         lua.DoString(@"
             local P = Gear.BundlePackageLocation
-            result = { pkg = P.PACKAGE_1, same = P.IntToEnum(2) == P.PACKAGE_1, name = tostring(P.CDN),
+            result = { pkg = P.PACKAGE_1, same = P.IntToEnum(2) == P.PACKAGE_1, name = tostring(P.BASIC),
                 storage = Gear.BundleStorageLocation.CDN, readOnly = pcall(function() P.NET = 3 end) }");
         LuaTable result = lua.GetTable("result");
         Assert.Equal(BundlePackageLocation.PACKAGE_1, result["pkg"]);
         Assert.Equal(BundleStorageLocation.CDN, result["storage"]);
         Assert.Equal(true, result["same"]);
+        Assert.Equal("BASIC", result["name"]);
         Assert.Equal(false, result["readOnly"]);
     }
 
@@ -31,15 +32,21 @@ public class LuaRuntimeTests : IDisposable
     public void ErrorsReachLuaAsCatchableErrorsAndLuaErrorsReachCSharp()
     {
         lua.BeginModule(null);
-        lua.RegFunction("fail", ThrowingWrap);
+        lua.RegFunction("rename", RenameWrap);
         lua.EndModule();
         lua.DoString(@"
-            local ok2, thrown = pcall(fail)
-            result = { ok2 = ok2, thrown = thrown }
+            function run(go)
+                local ok1, wrongType = pcall(rename, 'not a GameObject')
+                local ok2, thrown = pcall(rename, go)
+                result = { ok1 = ok1, wrongType = wrongType, ok2 = ok2, thrown = thrown }
+            end
             function boom() error('boom from Lua') end");
+        lua.GetFunction("run").Call(new GameObject("player"));
         LuaTable result = lua.GetTable("result");
+        Assert.Equal(false, result["ok1"]);
+        Assert.Contains("GameObject expected, got string", (string)result["wrongType"]);
         Assert.Equal(false, result["ok2"]);
-        Assert.Contains("bad state in C#", (string)result["thrown"]);
+        Assert.Contains("player cannot be renamed", (string)result["thrown"]);
 
         LuaException e = Assert.Throws<LuaException>(() => lua.GetFunction("boom").Call());
         Assert.Contains("boom from Lua", e.Message);
@@ -58,22 +65,14 @@ public class LuaRuntimeTests : IDisposable
         Assert.Equal(6.0, result["bytes"]);
     }
 
-    static bool Call(LuaFunction func, params object[] args)
-    {
-        func.BeginPCall();
-        foreach (object a in args) func.Push(a);
-        func.PCall();
-        bool r = func.CheckBoolean();
-        func.EndPCall();
-        return r;
-    }
-
-    // Shaped like a generated wrap: the C# exception is handed to Lua by toluaL_exception.
-    static int ThrowingWrap(IntPtr L)
+    // Shaped like a generated wrap: a wrong argument and a C# exception are both handed to Lua by
+    // toluaL_exception.
+    static int RenameWrap(IntPtr L)
     {
         try
         {
-            throw new InvalidOperationException("bad state in C#");
+            GameObject go = (GameObject)ToLua.CheckObject(L, 1, typeof(GameObject));
+            throw new InvalidOperationException(go.name + " cannot be renamed");
         }
         catch (Exception e)
         {
