@@ -28,8 +28,8 @@ namespace LuaInterface
         /// <summary>Starts a call: Push the arguments, then PCall, read results, EndPCall.</summary>
         public void BeginPCall()
         {
-            if (reference <= 0) throw new LuaException("the Lua function was disposed");
             state.FlushDisposals();
+            if (reference <= 0) throw new LuaException("the Lua function was disposed");
             KLua l = state.lua;
             l.CheckStack(24);
             tops.Push(l.GetTop());
