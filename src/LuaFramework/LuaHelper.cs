@@ -1,0 +1,10 @@
+namespace LuaFramework
+{
+    public static class LuaHelper
+    {
+        public static LuaManager GetLuaManager()
+        {
+            return ApplicationKernel.GetApplicationLua().luaManager;
+        }
+    }
+}
