@@ -14,6 +14,23 @@ public class LuaRuntimeTests : IDisposable
     }
 
     [Fact]
+    public void SceneSlotsAreSharedBetweenLuaAndCSharp()
+    {
+        var player = new GameObject("player");
+        lua.DoString("function setPlayer(go) CSGlobal.mainPlayer = go end function readPlayer() result = { same = rawequal(CSGlobal.mainPlayer, player), gone = CSGlobal.mainPlayer == nil } end");
+        lua.GetFunction("setPlayer").Call(player);
+        Assert.Same(player, CSGlobal.mainPlayer);
+        lua.DoString("player = CSGlobal.mainPlayer");
+        lua.GetFunction("readPlayer").Call();
+        Assert.Equal(true, lua.GetTable("result")["same"]);
+
+        UnityEngine.Object.Destroy(player);
+        lua.GetFunction("readPlayer").Call();
+        Assert.Equal(true, lua.GetTable("result")["gone"]);
+        CSGlobal.mainPlayer = null;
+    }
+
+    [Fact]
     public void EnumsReachLuaAsValuesAndComeBackAsTheEnum()
     {
         lua.DoString(@"
@@ -36,7 +53,7 @@ public class LuaRuntimeTests : IDisposable
         lua.EndModule();
         lua.DoString(@"
             function run(go)
-                local ok1, wrongType = pcall(rename, 'not a GameObject')
+                local ok1, wrongType = pcall(function() CSGlobal.mainPlayer = 'not a GameObject' end)
                 local ok2, thrown = pcall(rename, go)
                 result = { ok1 = ok1, wrongType = wrongType, ok2 = ok2, thrown = thrown }
             end

@@ -12,6 +12,9 @@ public static class LuaTestState
         LuaState L = new LuaState();
         L.Start();
         L.BeginModule(null);
+        CSGlobalWrap.Register(L);
+        AvatarFreeRotateWrap.Register(L);
+        NotIgnoreRayCastWrap.Register(L);
         L.BeginModule("Gear");
         Gear_BundlePackageLocationWrap.Register(L);
         Gear_BundleStorageLocationWrap.Register(L);
