@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class AtlasManager : MonoBehaviour
+{
+    public delegate void OnGetAtlasComplete(AtlasInfo atlasInfo);
+}

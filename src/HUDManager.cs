@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class HUDManager : MonoBehaviour
+{
+    public delegate void OnCreateMeshComplete();
+}

@@ -1,0 +1,4 @@
+public class PublishManager
+{
+    public delegate void OnInitComplete();
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class TexturePackerManager : MonoBehaviour
+{
+    public delegate void OnAssetPackCompleteDelegate(string name);
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class UIRoot : MonoBehaviour
+{
+    public delegate void OnChangeScreenSizeComplete();
+}

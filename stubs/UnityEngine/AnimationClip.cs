@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.AnimationClip, an animation asset.
+namespace UnityEngine
+{
+    public sealed class AnimationClip : Motion
+    {
+    }
+}

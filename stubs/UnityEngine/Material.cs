@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.Material, a holder of render settings.
+namespace UnityEngine
+{
+    public class Material : Object
+    {
+    }
+}
