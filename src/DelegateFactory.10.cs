@@ -887,4 +887,239 @@ public partial class DelegateFactory
     static void bdo(Cinemachine.CinemachineVirtualCameraBase param0, Cinemachine.CinemachineCore.Stage param1, ref Cinemachine.CameraState param2, float param3)
     {
     }
+
+    /// <summary>
+    /// Wraps a script function as Canvas.WillRenderCanvases.
+    /// </summary>
+    sealed class UnityEngine_Canvas_WillRenderCanvases_Event : LuaDelegate
+    {
+        public UnityEngine_Canvas_WillRenderCanvases_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Canvas_WillRenderCanvases_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call()
+        {
+            func.Call();
+        }
+        public void CallWithSelf()
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as InputField.OnValidateInput.
+    /// </summary>
+    sealed class UnityEngine_UI_InputField_OnValidateInput_Event : LuaDelegate
+    {
+        public UnityEngine_UI_InputField_OnValidateInput_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_UI_InputField_OnValidateInput_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public char Call(string param0, int param1, char param2)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.Push(param1);
+            func.Push((int)param2);
+            func.PCall();
+            char __ret = (char)func.CheckNumber();
+            func.EndPCall();
+            return __ret;
+        }
+        public char CallWithSelf(string param0, int param1, char param2)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.Push(param1);
+            func.Push((int)param2);
+            func.PCall();
+            char __ret = (char)func.CheckNumber();
+            func.EndPCall();
+            return __ret;
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as UnityAction&lt;string&gt;.
+    /// </summary>
+    sealed class UnityEngine_Events_UnityAction_string_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_string_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(string param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as UnityAction&lt;float&gt;.
+    /// </summary>
+    sealed class UnityEngine_Events_UnityAction_float_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_float_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(float param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(float param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as UnityAction&lt;bool&gt;.
+    /// </summary>
+    sealed class UnityEngine_Events_UnityAction_bool_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_bool_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(bool param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(bool param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as UnityAction&lt;Vector2&gt;.
+    /// </summary>
+    sealed class UnityEngine_Events_UnityAction_UnityEngine_Vector2_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_UnityEngine_Vector2_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_UnityEngine_Vector2_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Vector2 param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Vector2 param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Bugly's LogCallbackDelegate.
+    /// </summary>
+    sealed class BuglyAgent_LogCallbackDelegate_Event : LuaDelegate
+    {
+        public BuglyAgent_LogCallbackDelegate_Event(LuaFunction func) : base(func) { }
+        public BuglyAgent_LogCallbackDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, string param1, UnityEngine.LogType param2)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.Push(param1);
+            func.Push((Enum)param2);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(string param0, string param1, UnityEngine.LogType param2)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.Push(param1);
+            func.Push((Enum)param2);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Func&lt;Dictionary&lt;string, string&gt;&gt;.
+    /// </summary>
+    sealed class System_Func_System_Collections_Generic_Dictionary_string_string_Event : LuaDelegate
+    {
+        public System_Func_System_Collections_Generic_Dictionary_string_string_Event(LuaFunction func) : base(func) { }
+        public System_Func_System_Collections_Generic_Dictionary_string_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public System.Collections.Generic.Dictionary<string, string> Call()
+        {
+            func.BeginPCall();
+            func.PCall();
+            System.Collections.Generic.Dictionary<string, string> __ret = (System.Collections.Generic.Dictionary<string, string>)func.CheckObject(typeof(System.Collections.Generic.Dictionary<string, string>));
+            func.EndPCall();
+            return __ret;
+        }
+        public System.Collections.Generic.Dictionary<string, string> CallWithSelf()
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            System.Collections.Generic.Dictionary<string, string> __ret = (System.Collections.Generic.Dictionary<string, string>)func.CheckObject(typeof(System.Collections.Generic.Dictionary<string, string>));
+            func.EndPCall();
+            return __ret;
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as MapClickDispatcher.OnRayCastResultsDelegate.
+    /// </summary>
+    sealed class MapClickDispatcher_OnRayCastResultsDelegate_Event : LuaDelegate
+    {
+        public MapClickDispatcher_OnRayCastResultsDelegate_Event(LuaFunction func) : base(func) { }
+        public MapClickDispatcher_OnRayCastResultsDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string[] param0)
+        {
+            func.BeginPCall();
+            func.Push((Array)param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(string[] param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push((Array)param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
 }

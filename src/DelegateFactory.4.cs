@@ -678,4 +678,333 @@ public partial class DelegateFactory
     {
         ToLua.Push(L, o);
     }
+
+    sealed partial class GResManager_OnLoadAllAssetCompleteDelegate_Event : LuaDelegate
+    {
+        public void CallWithSelf(UnityEngine.Object[] param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push((Array)param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GResManager.OnLoadPrefabCompleteDelegate.
+    /// </summary>
+    sealed class GResManager_OnLoadPrefabCompleteDelegate_Event : LuaDelegate
+    {
+        public GResManager_OnLoadPrefabCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public GResManager_OnLoadPrefabCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.GameObject param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.GameObject param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GResManager.OnLoadSpriteCompleteDelegate.
+    /// </summary>
+    sealed class GResManager_OnLoadSpriteCompleteDelegate_Event : LuaDelegate
+    {
+        public GResManager_OnLoadSpriteCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public GResManager_OnLoadSpriteCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Sprite param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Sprite param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GResManager.OnLoadAllSpriteInAtlasCompleteDelegate.
+    /// </summary>
+    sealed class GResManager_OnLoadAllSpriteInAtlasCompleteDelegate_Event : LuaDelegate
+    {
+        public GResManager_OnLoadAllSpriteInAtlasCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public GResManager_OnLoadAllSpriteInAtlasCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(AtlasInfo param0)
+        {
+            func.BeginPCall();
+            func.PushObject(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(AtlasInfo param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PushObject(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GResManager.OnLoadTexture2DCompleteDelegate.
+    /// </summary>
+    sealed class GResManager_OnLoadTexture2DCompleteDelegate_Event : LuaDelegate
+    {
+        public GResManager_OnLoadTexture2DCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public GResManager_OnLoadTexture2DCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Texture2D param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Texture2D param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GResManager.OnLoadAnimationClipCompleteDelegate.
+    /// </summary>
+    sealed class GResManager_OnLoadAnimationClipCompleteDelegate_Event : LuaDelegate
+    {
+        public GResManager_OnLoadAnimationClipCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public GResManager_OnLoadAnimationClipCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.AnimationClip param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.AnimationClip param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GResManager.OnLoadScriptableObjectCompleteDelegate.
+    /// </summary>
+    sealed class GResManager_OnLoadScriptableObjectCompleteDelegate_Event : LuaDelegate
+    {
+        public GResManager_OnLoadScriptableObjectCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public GResManager_OnLoadScriptableObjectCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.ScriptableObject param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.ScriptableObject param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GResManager.OnLoadMeshCompleteDelegate.
+    /// </summary>
+    sealed class GResManager_OnLoadMeshCompleteDelegate_Event : LuaDelegate
+    {
+        public GResManager_OnLoadMeshCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public GResManager_OnLoadMeshCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Mesh param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Mesh param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GResManager.OnLoadMaterialCompleteDelegate.
+    /// </summary>
+    sealed class GResManager_OnLoadMaterialCompleteDelegate_Event : LuaDelegate
+    {
+        public GResManager_OnLoadMaterialCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public GResManager_OnLoadMaterialCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Material param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Material param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GResManager.OnLoadAudioClipCompleteDelegate.
+    /// </summary>
+    sealed class GResManager_OnLoadAudioClipCompleteDelegate_Event : LuaDelegate
+    {
+        public GResManager_OnLoadAudioClipCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public GResManager_OnLoadAudioClipCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.AudioClip param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.AudioClip param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GResManager.OnLoadFontCompleteDelegate.
+    /// </summary>
+    sealed class GResManager_OnLoadFontCompleteDelegate_Event : LuaDelegate
+    {
+        public GResManager_OnLoadFontCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public GResManager_OnLoadFontCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Font param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Font param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as NavMesh.OnNavMeshPreUpdate.
+    /// </summary>
+    sealed class UnityEngine_AI_NavMesh_OnNavMeshPreUpdate_Event : LuaDelegate
+    {
+        public UnityEngine_AI_NavMesh_OnNavMeshPreUpdate_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_AI_NavMesh_OnNavMeshPreUpdate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call()
+        {
+            func.Call();
+        }
+        public void CallWithSelf()
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as TexturePackerManager.OnAssetPackCompleteDelegate.
+    /// </summary>
+    sealed class TexturePackerManager_OnAssetPackCompleteDelegate_Event : LuaDelegate
+    {
+        public TexturePackerManager_OnAssetPackCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public TexturePackerManager_OnAssetPackCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(string param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GClickLogManager.OnCompleteDelegate.
+    /// </summary>
+    sealed class Gear_GClickLogManager_OnCompleteDelegate_Event : LuaDelegate
+    {
+        public Gear_GClickLogManager_OnCompleteDelegate_Event(LuaFunction func) : base(func) { }
+        public Gear_GClickLogManager_OnCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call()
+        {
+            func.Call();
+        }
+        public void CallWithSelf()
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
 }

@@ -283,6 +283,8 @@ public partial class DelegateFactory {
         ToLua.Push(L, o);
     }
 
+    Cinemachine.CinemachineVirtualCameraBase.OnPostPipelineStageDelegate ayp;
+
     /// <summary>
     /// This is the only factory whose no-function result is cached on the instance rather than
     /// rebuilt on each call.
@@ -585,5 +587,389 @@ public partial class DelegateFactory {
 
     void Push_Gear_GFileManager_OnLoadQueueProgressDelegate(IntPtr L, Gear.GFileManager.OnLoadQueueProgressDelegate o) {
         ToLua.Push(L, o);
+    }
+
+    /// <summary>
+    /// Wraps a script function as Action&lt;PlayableDirector&gt;.
+    /// </summary>
+    sealed class System_Action_UnityEngine_Playables_PlayableDirector_Event : LuaDelegate {
+        public System_Action_UnityEngine_Playables_PlayableDirector_Event(LuaFunction func) : base(func) { }
+        public System_Action_UnityEngine_Playables_PlayableDirector_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Playables.PlayableDirector param0) {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Playables.PlayableDirector param0) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Func&lt;ILayoutElement, float&gt;.
+    /// </summary>
+    sealed class System_Func_UnityEngine_UI_ILayoutElement_float_Event : LuaDelegate {
+        public System_Func_UnityEngine_UI_ILayoutElement_float_Event(LuaFunction func) : base(func) { }
+        public System_Func_UnityEngine_UI_ILayoutElement_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public float Call(UnityEngine.UI.ILayoutElement param0) {
+            func.BeginPCall();
+            func.PushObject(param0);
+            func.PCall();
+            float __ret = (float)func.CheckNumber();
+            func.EndPCall();
+            return __ret;
+        }
+        public float CallWithSelf(UnityEngine.UI.ILayoutElement param0) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PushObject(param0);
+            func.PCall();
+            float __ret = (float)func.CheckNumber();
+            func.EndPCall();
+            return __ret;
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Action&lt;PointerEventData&gt;.
+    /// </summary>
+    sealed class System_Action_UnityEngine_EventSystems_PointerEventData_Event : LuaDelegate {
+        public System_Action_UnityEngine_EventSystems_PointerEventData_Event(LuaFunction func) : base(func) { }
+        public System_Action_UnityEngine_EventSystems_PointerEventData_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.EventSystems.PointerEventData param0) {
+            func.BeginPCall();
+            func.PushObject(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.EventSystems.PointerEventData param0) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PushObject(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Action&lt;DragPosition&gt;.
+    /// </summary>
+    sealed class System_Action_DragPosition_Event : LuaDelegate {
+        public System_Action_DragPosition_Event(LuaFunction func) : base(func) { }
+        public System_Action_DragPosition_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(DragPosition param0) {
+            func.BeginPCall();
+            func.PushObject(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(DragPosition param0) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PushObject(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Action&lt;Vector2&gt;.
+    /// </summary>
+    sealed class System_Action_UnityEngine_Vector2_Event : LuaDelegate {
+        public System_Action_UnityEngine_Vector2_Event(LuaFunction func) : base(func) { }
+        public System_Action_UnityEngine_Vector2_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Vector2 param0) {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Vector2 param0) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Action&lt;Vector3&gt;.
+    /// </summary>
+    sealed class System_Action_UnityEngine_Vector3_Event : LuaDelegate {
+        public System_Action_UnityEngine_Vector3_Event(LuaFunction func) : base(func) { }
+        public System_Action_UnityEngine_Vector3_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Vector3 param0) {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Vector3 param0) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as CinemachineVirtualCamera.CreatePipelineDelegate.
+    /// </summary>
+    sealed class Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate_Event : LuaDelegate {
+        public Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate_Event(LuaFunction func) : base(func) { }
+        public Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public UnityEngine.Transform Call(Cinemachine.CinemachineVirtualCamera param0, string param1, Cinemachine.CinemachineComponentBase[] param2) {
+            func.BeginPCall();
+            func.Push(param0);
+            func.Push(param1);
+            func.Push((Array)param2);
+            func.PCall();
+            UnityEngine.Transform __ret = (UnityEngine.Transform)func.CheckObject(typeof(UnityEngine.Transform));
+            func.EndPCall();
+            return __ret;
+        }
+        public UnityEngine.Transform CallWithSelf(Cinemachine.CinemachineVirtualCamera param0, string param1, Cinemachine.CinemachineComponentBase[] param2) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.Push(param1);
+            func.Push((Array)param2);
+            func.PCall();
+            UnityEngine.Transform __ret = (UnityEngine.Transform)func.CheckObject(typeof(UnityEngine.Transform));
+            func.EndPCall();
+            return __ret;
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as CinemachineVirtualCamera.DestroyPipelineDelegate.
+    /// </summary>
+    sealed class Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate_Event : LuaDelegate {
+        public Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate_Event(LuaFunction func) : base(func) { }
+        public Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.GameObject param0) {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.GameObject param0) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as CinemachineVirtualCameraBase.OnPostPipelineStageDelegate.
+    /// </summary>
+    sealed class Cinemachine_CinemachineVirtualCameraBase_OnPostPipelineStageDelegate_Event : LuaDelegate {
+        public Cinemachine_CinemachineVirtualCameraBase_OnPostPipelineStageDelegate_Event(LuaFunction func) : base(func) { }
+        public Cinemachine_CinemachineVirtualCameraBase_OnPostPipelineStageDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(Cinemachine.CinemachineVirtualCameraBase param0, Cinemachine.CinemachineCore.Stage param1, ref Cinemachine.CameraState param2, float param3) {
+            func.BeginPCall();
+            func.Push(param0);
+            func.Push((Enum)param1);
+            func.PushValue(param2);
+            func.Push(param3);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(Cinemachine.CinemachineVirtualCameraBase param0, Cinemachine.CinemachineCore.Stage param1, ref Cinemachine.CameraState param2, float param3) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.Push((Enum)param1);
+            func.PushValue(param2);
+            func.Push(param3);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as HUDManager.OnCreateMeshComplete.
+    /// </summary>
+    sealed class HUDManager_OnCreateMeshComplete_Event : LuaDelegate {
+        public HUDManager_OnCreateMeshComplete_Event(LuaFunction func) : base(func) { }
+        public HUDManager_OnCreateMeshComplete_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call() {
+            func.Call();
+        }
+        public void CallWithSelf() {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Font.FontTextureRebuildCallback.
+    /// </summary>
+    sealed class UnityEngine_Font_FontTextureRebuildCallback_Event : LuaDelegate {
+        public UnityEngine_Font_FontTextureRebuildCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Font_FontTextureRebuildCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call() {
+            func.Call();
+        }
+        public void CallWithSelf() {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Action&lt;Font&gt;.
+    /// </summary>
+    sealed class System_Action_UnityEngine_Font_Event : LuaDelegate {
+        public System_Action_UnityEngine_Font_Event(LuaFunction func) : base(func) { }
+        public System_Action_UnityEngine_Font_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Font param0) {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Font param0) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GFileManager.OnCompareCDNVersionResult.
+    /// </summary>
+    sealed class Gear_GFileManager_OnCompareCDNVersionResult_Event : LuaDelegate {
+        public Gear_GFileManager_OnCompareCDNVersionResult_Event(LuaFunction func) : base(func) { }
+        public Gear_GFileManager_OnCompareCDNVersionResult_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(bool param0, string param1) {
+            func.BeginPCall();
+            func.Push(param0);
+            func.Push(param1);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(bool param0, string param1) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.Push(param1);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GFileManager.OnErrorDelegate.
+    /// </summary>
+    sealed class Gear_GFileManager_OnErrorDelegate_Event : LuaDelegate {
+        public Gear_GFileManager_OnErrorDelegate_Event(LuaFunction func) : base(func) { }
+        public Gear_GFileManager_OnErrorDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call() {
+            func.Call();
+        }
+        public void CallWithSelf() {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GFileManager.OnCompareCDNBuildVersionResult.
+    /// </summary>
+    sealed class Gear_GFileManager_OnCompareCDNBuildVersionResult_Event : LuaDelegate {
+        public Gear_GFileManager_OnCompareCDNBuildVersionResult_Event(LuaFunction func) : base(func) { }
+        public Gear_GFileManager_OnCompareCDNBuildVersionResult_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(bool param0) {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(bool param0) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GFileManager.OnCompareCDNResult.
+    /// </summary>
+    sealed class Gear_GFileManager_OnCompareCDNResult_Event : LuaDelegate {
+        public Gear_GFileManager_OnCompareCDNResult_Event(LuaFunction func) : base(func) { }
+        public Gear_GFileManager_OnCompareCDNResult_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string[] param0, long param1) {
+            func.BeginPCall();
+            func.Push((Array)param0);
+            func.Push(param1);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(string[] param0, long param1) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push((Array)param0);
+            func.Push(param1);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as GFileManager.OnLoadQueueProgressDelegate.
+    /// </summary>
+    sealed class Gear_GFileManager_OnLoadQueueProgressDelegate_Event : LuaDelegate {
+        public Gear_GFileManager_OnLoadQueueProgressDelegate_Event(LuaFunction func) : base(func) { }
+        public Gear_GFileManager_OnLoadQueueProgressDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(float param0) {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(float param0) {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
     }
 }

@@ -660,4 +660,440 @@ public partial class DelegateFactory
 	{
 		ToLua.Push(L, (Delegate)o);
 	}
+
+	/// <summary>
+	/// Wraps a script function as GFileManager.OnLoadQueueCompleteDelegate.
+	/// </summary>
+	sealed class Gear_GFileManager_OnLoadQueueCompleteDelegate_Event : LuaDelegate
+	{
+		public Gear_GFileManager_OnLoadQueueCompleteDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GFileManager_OnLoadQueueCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call()
+		{
+			func.Call();
+		}
+		public void CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GFileManager.OnResLoadQueueProgressDelegate.
+	/// </summary>
+	sealed class Gear_GFileManager_OnResLoadQueueProgressDelegate_Event : LuaDelegate
+	{
+		public Gear_GFileManager_OnResLoadQueueProgressDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GFileManager_OnResLoadQueueProgressDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(float param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(float param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GFileManager.OnResLoadQueueCompleteDelegate.
+	/// </summary>
+	sealed class Gear_GFileManager_OnResLoadQueueCompleteDelegate_Event : LuaDelegate
+	{
+		public Gear_GFileManager_OnResLoadQueueCompleteDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GFileManager_OnResLoadQueueCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call()
+		{
+			func.Call();
+		}
+		public void CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GFileManager.OnProgressDelegate.
+	/// </summary>
+	sealed class Gear_GFileManager_OnProgressDelegate_Event : LuaDelegate
+	{
+		public Gear_GFileManager_OnProgressDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GFileManager_OnProgressDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(float param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(float param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GFileManager.OnCompleteDelegate.
+	/// </summary>
+	sealed class Gear_GFileManager_OnCompleteDelegate_Event : LuaDelegate
+	{
+		public Gear_GFileManager_OnCompleteDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GFileManager_OnCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call()
+		{
+			func.Call();
+		}
+		public void CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GFileManager.OnItemCompleteDelegate.
+	/// </summary>
+	sealed class Gear_GFileManager_OnItemCompleteDelegate_Event : LuaDelegate
+	{
+		public Gear_GFileManager_OnItemCompleteDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GFileManager_OnItemCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call()
+		{
+			func.Call();
+		}
+		public void CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GLoaderQueue.OnLoadCompleteDelegate.
+	/// </summary>
+	sealed class GLoaderQueue_OnLoadCompleteDelegate_Event : LuaDelegate
+	{
+		public GLoaderQueue_OnLoadCompleteDelegate_Event(LuaFunction func) : base(func) { }
+		public GLoaderQueue_OnLoadCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call()
+		{
+			func.Call();
+		}
+		public void CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GLoaderQueue.OnLoadProgressDelegate.
+	/// </summary>
+	sealed class GLoaderQueue_OnLoadProgressDelegate_Event : LuaDelegate
+	{
+		public GLoaderQueue_OnLoadProgressDelegate_Event(LuaFunction func) : base(func) { }
+		public GLoaderQueue_OnLoadProgressDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(float param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(float param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GLoaderQueue.OnLoadErrorDelegate.
+	/// </summary>
+	sealed class GLoaderQueue_OnLoadErrorDelegate_Event : LuaDelegate
+	{
+		public GLoaderQueue_OnLoadErrorDelegate_Event(LuaFunction func) : base(func) { }
+		public GLoaderQueue_OnLoadErrorDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(GBaseLoader param0)
+		{
+			func.BeginPCall();
+			func.PushObject(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(GBaseLoader param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PushObject(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as AndroidJavaRunnable.
+	/// </summary>
+	sealed class UnityEngine_AndroidJavaRunnable_Event : LuaDelegate
+	{
+		public UnityEngine_AndroidJavaRunnable_Event(LuaFunction func) : base(func) { }
+		public UnityEngine_AndroidJavaRunnable_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call()
+		{
+			func.Call();
+		}
+		public void CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as PCSdkWan360.WNDENUMPROC.
+	/// </summary>
+	sealed class PCSdkWan360_WNDENUMPROC_Event : LuaDelegate
+	{
+		public PCSdkWan360_WNDENUMPROC_Event(LuaFunction func) : base(func) { }
+		public PCSdkWan360_WNDENUMPROC_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public bool Call(System.IntPtr param0, uint param1)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			bool __ret = func.CheckBoolean();
+			func.EndPCall();
+			return __ret;
+		}
+		public bool CallWithSelf(System.IntPtr param0, uint param1)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			bool __ret = func.CheckBoolean();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as PCSdkWanwf.WNDENUMPROC.
+	/// </summary>
+	sealed class PCSdkWanwf_WNDENUMPROC_Event : LuaDelegate
+	{
+		public PCSdkWanwf_WNDENUMPROC_Event(LuaFunction func) : base(func) { }
+		public PCSdkWanwf_WNDENUMPROC_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public bool Call(System.IntPtr param0, uint param1)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			bool __ret = func.CheckBoolean();
+			func.EndPCall();
+			return __ret;
+		}
+		public bool CallWithSelf(System.IntPtr param0, uint param1)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			bool __ret = func.CheckBoolean();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as PCSdkThunder.WNDENUMPROC.
+	/// </summary>
+	sealed class PCSdkThunder_WNDENUMPROC_Event : LuaDelegate
+	{
+		public PCSdkThunder_WNDENUMPROC_Event(LuaFunction func) : base(func) { }
+		public PCSdkThunder_WNDENUMPROC_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public bool Call(System.IntPtr param0, uint param1)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			bool __ret = func.CheckBoolean();
+			func.EndPCall();
+			return __ret;
+		}
+		public bool CallWithSelf(System.IntPtr param0, uint param1)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			bool __ret = func.CheckBoolean();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as PublishManager.OnInitComplete.
+	/// </summary>
+	sealed class PublishManager_OnInitComplete_Event : LuaDelegate
+	{
+		public PublishManager_OnInitComplete_Event(LuaFunction func) : base(func) { }
+		public PublishManager_OnInitComplete_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call()
+		{
+			func.Call();
+		}
+		public void CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as UIRoot.OnChangeScreenSizeComplete.
+	/// </summary>
+	sealed class UIRoot_OnChangeScreenSizeComplete_Event : LuaDelegate
+	{
+		public UIRoot_OnChangeScreenSizeComplete_Event(LuaFunction func) : base(func) { }
+		public UIRoot_OnChangeScreenSizeComplete_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call()
+		{
+			func.Call();
+		}
+		public void CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as AtlasManager.OnGetAtlasComplete.
+	/// </summary>
+	sealed class AtlasManager_OnGetAtlasComplete_Event : LuaDelegate
+	{
+		public AtlasManager_OnGetAtlasComplete_Event(LuaFunction func) : base(func) { }
+		public AtlasManager_OnGetAtlasComplete_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(AtlasInfo param0)
+		{
+			func.BeginPCall();
+			func.PushObject(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(AtlasInfo param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PushObject(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GWebManager.OnRequestTextCompleteDelegate.
+	/// </summary>
+	sealed class Gear_GWebManager_OnRequestTextCompleteDelegate_Event : LuaDelegate
+	{
+		public Gear_GWebManager_OnRequestTextCompleteDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GWebManager_OnRequestTextCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(string param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(string param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GWebManager.OnRequestTextErrorDelegate.
+	/// </summary>
+	sealed class Gear_GWebManager_OnRequestTextErrorDelegate_Event : LuaDelegate
+	{
+		public Gear_GWebManager_OnRequestTextErrorDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GWebManager_OnRequestTextErrorDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(GBaseLoader param0)
+		{
+			func.BeginPCall();
+			func.PushObject(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(GBaseLoader param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PushObject(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
 }

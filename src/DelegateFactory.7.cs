@@ -586,4 +586,428 @@ public partial class DelegateFactory
 			return result;
 		}
 	}
+
+	/// <summary>
+	/// Wraps a script function as GWebManager.OnRequestSpriteCompleteDelegate.
+	/// </summary>
+	sealed class Gear_GWebManager_OnRequestSpriteCompleteDelegate_Event : LuaDelegate
+	{
+		public Gear_GWebManager_OnRequestSpriteCompleteDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GWebManager_OnRequestSpriteCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Sprite param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Sprite param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GWebManager.OnRequestTextureErrorDelegate.
+	/// </summary>
+	sealed class Gear_GWebManager_OnRequestTextureErrorDelegate_Event : LuaDelegate
+	{
+		public Gear_GWebManager_OnRequestTextureErrorDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GWebManager_OnRequestTextureErrorDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(GBaseLoader param0)
+		{
+			func.BeginPCall();
+			func.PushObject(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(GBaseLoader param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PushObject(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as GWebManager.OnRequestTextureCompleteDelegate.
+	/// </summary>
+	sealed class Gear_GWebManager_OnRequestTextureCompleteDelegate_Event : LuaDelegate
+	{
+		public Gear_GWebManager_OnRequestTextureCompleteDelegate_Event(LuaFunction func) : base(func) { }
+		public Gear_GWebManager_OnRequestTextureCompleteDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Texture2D param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Texture2D param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as VideoPlayer.EventHandler.
+	/// </summary>
+	sealed class UnityEngine_Video_VideoPlayer_EventHandler_Event : LuaDelegate
+	{
+		public UnityEngine_Video_VideoPlayer_EventHandler_Event(LuaFunction func) : base(func) { }
+		public UnityEngine_Video_VideoPlayer_EventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Video.VideoPlayer param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Video.VideoPlayer param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as VideoPlayer.ErrorEventHandler.
+	/// </summary>
+	sealed class UnityEngine_Video_VideoPlayer_ErrorEventHandler_Event : LuaDelegate
+	{
+		public UnityEngine_Video_VideoPlayer_ErrorEventHandler_Event(LuaFunction func) : base(func) { }
+		public UnityEngine_Video_VideoPlayer_ErrorEventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Video.VideoPlayer param0, string param1)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Video.VideoPlayer param0, string param1)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as VideoPlayer.TimeEventHandler.
+	/// </summary>
+	sealed class UnityEngine_Video_VideoPlayer_TimeEventHandler_Event : LuaDelegate
+	{
+		public UnityEngine_Video_VideoPlayer_TimeEventHandler_Event(LuaFunction func) : base(func) { }
+		public UnityEngine_Video_VideoPlayer_TimeEventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Video.VideoPlayer param0, double param1)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Video.VideoPlayer param0, double param1)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as VideoPlayer.FrameReadyEventHandler.
+	/// </summary>
+	sealed class UnityEngine_Video_VideoPlayer_FrameReadyEventHandler_Event : LuaDelegate
+	{
+		public UnityEngine_Video_VideoPlayer_FrameReadyEventHandler_Event(LuaFunction func) : base(func) { }
+		public UnityEngine_Video_VideoPlayer_FrameReadyEventHandler_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Video.VideoPlayer param0, long param1)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Video.VideoPlayer param0, long param1)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as AVPro's MediaPlayer.ProcessExtractedFrame.
+	/// </summary>
+	sealed class RenderHeads_Media_AVProVideo_MediaPlayer_ProcessExtractedFrame_Event : LuaDelegate
+	{
+		public RenderHeads_Media_AVProVideo_MediaPlayer_ProcessExtractedFrame_Event(LuaFunction func) : base(func) { }
+		public RenderHeads_Media_AVProVideo_MediaPlayer_ProcessExtractedFrame_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Texture2D param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Texture2D param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as UnityAction&lt;MediaPlayer, MediaPlayerEvent.EventType, ErrorCode&gt;.
+	/// </summary>
+	sealed class UnityEngine_Events_UnityAction_RenderHeads_Media_AVProVideo_MediaPlayer_RenderHeads_Media_AVProVideo_MediaPlayerEvent_EventType_RenderHeads_Media_AVProVideo_ErrorCode_Event : LuaDelegate
+	{
+		public UnityEngine_Events_UnityAction_RenderHeads_Media_AVProVideo_MediaPlayer_RenderHeads_Media_AVProVideo_MediaPlayerEvent_EventType_RenderHeads_Media_AVProVideo_ErrorCode_Event(LuaFunction func) : base(func) { }
+		public UnityEngine_Events_UnityAction_RenderHeads_Media_AVProVideo_MediaPlayer_RenderHeads_Media_AVProVideo_MediaPlayerEvent_EventType_RenderHeads_Media_AVProVideo_ErrorCode_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(RenderHeads.Media.AVProVideo.MediaPlayer param0, RenderHeads.Media.AVProVideo.MediaPlayerEvent.EventType param1, RenderHeads.Media.AVProVideo.ErrorCode param2)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.Push((Enum)param1);
+			func.Push((Enum)param2);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(RenderHeads.Media.AVProVideo.MediaPlayer param0, RenderHeads.Media.AVProVideo.MediaPlayerEvent.EventType param1, RenderHeads.Media.AVProVideo.ErrorCode param2)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.Push((Enum)param1);
+			func.Push((Enum)param2);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as UnityAction&lt;string, string&gt;.
+	/// </summary>
+	sealed class UnityEngine_Events_UnityAction_string_string_Event : LuaDelegate
+	{
+		public UnityEngine_Events_UnityAction_string_string_Event(LuaFunction func) : base(func) { }
+		public UnityEngine_Events_UnityAction_string_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(string param0, string param1)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(string param0, string param1)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.Push(param1);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as Func&lt;LogType, object, bool&gt;.
+	/// </summary>
+	sealed class System_Func_UnityEngine_LogType_object_bool_Event : LuaDelegate
+	{
+		public System_Func_UnityEngine_LogType_object_bool_Event(LuaFunction func) : base(func) { }
+		public System_Func_UnityEngine_LogType_object_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public bool Call(UnityEngine.LogType param0, object param1)
+		{
+			func.BeginPCall();
+			func.Push((Enum)param0);
+			func.PushVariant(param1);
+			func.PCall();
+			bool __ret = func.CheckBoolean();
+			func.EndPCall();
+			return __ret;
+		}
+		public bool CallWithSelf(UnityEngine.LogType param0, object param1)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push((Enum)param0);
+			func.PushVariant(param1);
+			func.PCall();
+			bool __ret = func.CheckBoolean();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;float&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_float_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_float_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public float Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			float __ret = (float)func.CheckNumber();
+			func.EndPCall();
+			return __ret;
+		}
+		public float CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			float __ret = (float)func.CheckNumber();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;float&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_float_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_float_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_float_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(float param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(float param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;double&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_double_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_double_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_double_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public double Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			double __ret = func.CheckNumber();
+			func.EndPCall();
+			return __ret;
+		}
+		public double CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			double __ret = func.CheckNumber();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;double&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_double_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_double_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_double_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(double param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(double param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;int&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_int_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_int_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public int Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			int __ret = (int)func.CheckNumber();
+			func.EndPCall();
+			return __ret;
+		}
+		public int CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			int __ret = (int)func.CheckNumber();
+			func.EndPCall();
+			return __ret;
+		}
+	}
 }

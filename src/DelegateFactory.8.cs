@@ -582,4 +582,445 @@ public partial class DelegateFactory
 	{
 		ToLua.Push(L, o);
 	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;int&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_int_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_int_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(int param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(int param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;uint&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_uint_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_uint_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_uint_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public uint Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			uint __ret = (uint)func.CheckNumber();
+			func.EndPCall();
+			return __ret;
+		}
+		public uint CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			uint __ret = (uint)func.CheckNumber();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;uint&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_uint_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_uint_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_uint_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(uint param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(uint param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;long&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_long_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_long_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_long_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public long Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			long __ret = func.CheckLong();
+			func.EndPCall();
+			return __ret;
+		}
+		public long CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			long __ret = func.CheckLong();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;long&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_long_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_long_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_long_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(long param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(long param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;ulong&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_ulong_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_ulong_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_ulong_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public ulong Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			ulong __ret = func.CheckULong();
+			func.EndPCall();
+			return __ret;
+		}
+		public ulong CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			ulong __ret = func.CheckULong();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;ulong&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_ulong_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_ulong_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_ulong_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(ulong param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(ulong param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;string&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_string_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_string_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public string Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			string __ret = func.CheckString();
+			func.EndPCall();
+			return __ret;
+		}
+		public string CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			string __ret = func.CheckString();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;string&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_string_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_string_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_string_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(string param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(string param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;Vector2&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public UnityEngine.Vector2 Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			UnityEngine.Vector2 __ret = func.CheckVector2();
+			func.EndPCall();
+			return __ret;
+		}
+		public UnityEngine.Vector2 CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			UnityEngine.Vector2 __ret = func.CheckVector2();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;Vector2&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Vector2 param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Vector2 param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;Vector3&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public UnityEngine.Vector3 Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			UnityEngine.Vector3 __ret = func.CheckVector3();
+			func.EndPCall();
+			return __ret;
+		}
+		public UnityEngine.Vector3 CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			UnityEngine.Vector3 __ret = func.CheckVector3();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;Vector3&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Vector3 param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Vector3 param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;Vector4&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public UnityEngine.Vector4 Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			UnityEngine.Vector4 __ret = func.CheckVector4();
+			func.EndPCall();
+			return __ret;
+		}
+		public UnityEngine.Vector4 CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			UnityEngine.Vector4 __ret = func.CheckVector4();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;Vector4&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Vector4 param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Vector4 param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOGetter&lt;Quaternion&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public UnityEngine.Quaternion Call()
+		{
+			func.BeginPCall();
+			func.PCall();
+			UnityEngine.Quaternion __ret = func.CheckQuaternion();
+			func.EndPCall();
+			return __ret;
+		}
+		public UnityEngine.Quaternion CallWithSelf()
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.PCall();
+			UnityEngine.Quaternion __ret = func.CheckQuaternion();
+			func.EndPCall();
+			return __ret;
+		}
+	}
+
+	/// <summary>
+	/// Wraps a script function as DOSetter&lt;Quaternion&gt;.
+	/// </summary>
+	sealed class DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event : LuaDelegate
+	{
+		public DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event(LuaFunction func) : base(func) { }
+		public DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+		public void Call(UnityEngine.Quaternion param0)
+		{
+			func.BeginPCall();
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+		public void CallWithSelf(UnityEngine.Quaternion param0)
+		{
+			func.BeginPCall();
+			func.Push(this.self);
+			func.Push(param0);
+			func.PCall();
+			func.EndPCall();
+		}
+	}
 }

@@ -766,4 +766,462 @@ public partial class DelegateFactory
     {
         ToLua.Push(L, o);
     }
+
+    /// <summary>
+    /// Wraps a script function as DOGetter&lt;Color&gt;.
+    /// </summary>
+    sealed class DG_Tweening_Core_DOGetter_UnityEngine_Color_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_UnityEngine_Color_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_UnityEngine_Color_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public UnityEngine.Color Call()
+        {
+            func.BeginPCall();
+            func.PCall();
+            UnityEngine.Color __ret = func.CheckColor();
+            func.EndPCall();
+            return __ret;
+        }
+        public UnityEngine.Color CallWithSelf()
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            UnityEngine.Color __ret = func.CheckColor();
+            func.EndPCall();
+            return __ret;
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as DOSetter&lt;Color&gt;.
+    /// </summary>
+    sealed class DG_Tweening_Core_DOSetter_UnityEngine_Color_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_UnityEngine_Color_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_UnityEngine_Color_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Color param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Color param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as DOGetter&lt;Rect&gt;.
+    /// </summary>
+    sealed class DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public UnityEngine.Rect Call()
+        {
+            func.BeginPCall();
+            func.PCall();
+            UnityEngine.Rect __ret = func.CheckValue<UnityEngine.Rect>();
+            func.EndPCall();
+            return __ret;
+        }
+        public UnityEngine.Rect CallWithSelf()
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            UnityEngine.Rect __ret = func.CheckValue<UnityEngine.Rect>();
+            func.EndPCall();
+            return __ret;
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as DOSetter&lt;Rect&gt;.
+    /// </summary>
+    sealed class DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Rect param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Rect param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as DOGetter&lt;RectOffset&gt;.
+    /// </summary>
+    sealed class DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public UnityEngine.RectOffset Call()
+        {
+            func.BeginPCall();
+            func.PCall();
+            UnityEngine.RectOffset __ret = (UnityEngine.RectOffset)func.CheckObject(typeof(UnityEngine.RectOffset));
+            func.EndPCall();
+            return __ret;
+        }
+        public UnityEngine.RectOffset CallWithSelf()
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            UnityEngine.RectOffset __ret = (UnityEngine.RectOffset)func.CheckObject(typeof(UnityEngine.RectOffset));
+            func.EndPCall();
+            return __ret;
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as DOSetter&lt;RectOffset&gt;.
+    /// </summary>
+    sealed class DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event : LuaDelegate
+    {
+        public DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.RectOffset param0)
+        {
+            func.BeginPCall();
+            func.PushObject(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.RectOffset param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PushObject(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as TweenCallback.
+    /// </summary>
+    sealed class DG_Tweening_TweenCallback_Event : LuaDelegate
+    {
+        public DG_Tweening_TweenCallback_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_TweenCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call()
+        {
+            func.Call();
+        }
+        public void CallWithSelf()
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as TweenCallback&lt;int&gt;.
+    /// </summary>
+    sealed class DG_Tweening_TweenCallback_int_Event : LuaDelegate
+    {
+        public DG_Tweening_TweenCallback_int_Event(LuaFunction func) : base(func) { }
+        public DG_Tweening_TweenCallback_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(int param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(int param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as RectTransform.ReapplyDrivenProperties.
+    /// </summary>
+    sealed class UnityEngine_RectTransform_ReapplyDrivenProperties_Event : LuaDelegate
+    {
+        public UnityEngine_RectTransform_ReapplyDrivenProperties_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_RectTransform_ReapplyDrivenProperties_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.RectTransform param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.RectTransform param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Camera.CameraCallback.
+    /// </summary>
+    sealed class UnityEngine_Camera_CameraCallback_Event : LuaDelegate
+    {
+        public UnityEngine_Camera_CameraCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Camera_CameraCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.Camera param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.Camera param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Application.AdvertisingIdentifierCallback.
+    /// </summary>
+    sealed class UnityEngine_Application_AdvertisingIdentifierCallback_Event : LuaDelegate
+    {
+        public UnityEngine_Application_AdvertisingIdentifierCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Application_AdvertisingIdentifierCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, bool param1, string param2)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.Push(param1);
+            func.Push(param2);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(string param0, bool param1, string param2)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.Push(param1);
+            func.Push(param2);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Application.LowMemoryCallback.
+    /// </summary>
+    sealed class UnityEngine_Application_LowMemoryCallback_Event : LuaDelegate
+    {
+        public UnityEngine_Application_LowMemoryCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Application_LowMemoryCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call()
+        {
+            func.Call();
+        }
+        public void CallWithSelf()
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Application.LogCallback.
+    /// </summary>
+    sealed class UnityEngine_Application_LogCallback_Event : LuaDelegate
+    {
+        public UnityEngine_Application_LogCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Application_LogCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(string param0, string param1, UnityEngine.LogType param2)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.Push(param1);
+            func.Push((Enum)param2);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(string param0, string param1, UnityEngine.LogType param2)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.Push(param1);
+            func.Push((Enum)param2);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Action&lt;bool&gt;.
+    /// </summary>
+    sealed class System_Action_bool_Event : LuaDelegate
+    {
+        public System_Action_bool_Event(LuaFunction func) : base(func) { }
+        public System_Action_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(bool param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(bool param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Func&lt;bool&gt;.
+    /// </summary>
+    sealed class System_Func_bool_Event : LuaDelegate
+    {
+        public System_Func_bool_Event(LuaFunction func) : base(func) { }
+        public System_Func_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public bool Call()
+        {
+            func.BeginPCall();
+            func.PCall();
+            bool __ret = func.CheckBoolean();
+            func.EndPCall();
+            return __ret;
+        }
+        public bool CallWithSelf()
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PCall();
+            bool __ret = func.CheckBoolean();
+            func.EndPCall();
+            return __ret;
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as AudioClip.PCMReaderCallback.
+    /// </summary>
+    sealed class UnityEngine_AudioClip_PCMReaderCallback_Event : LuaDelegate
+    {
+        public UnityEngine_AudioClip_PCMReaderCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_AudioClip_PCMReaderCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(float[] param0)
+        {
+            func.BeginPCall();
+            func.Push((Array)param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(float[] param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push((Array)param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as AudioClip.PCMSetPositionCallback.
+    /// </summary>
+    sealed class UnityEngine_AudioClip_PCMSetPositionCallback_Event : LuaDelegate
+    {
+        public UnityEngine_AudioClip_PCMSetPositionCallback_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_AudioClip_PCMSetPositionCallback_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(int param0)
+        {
+            func.BeginPCall();
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(int param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.Push(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
+
+    /// <summary>
+    /// Wraps a script function as Action&lt;AsyncOperation&gt;.
+    /// </summary>
+    sealed class System_Action_UnityEngine_AsyncOperation_Event : LuaDelegate
+    {
+        public System_Action_UnityEngine_AsyncOperation_Event(LuaFunction func) : base(func) { }
+        public System_Action_UnityEngine_AsyncOperation_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+
+        public void Call(UnityEngine.AsyncOperation param0)
+        {
+            func.BeginPCall();
+            func.PushObject(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+        public void CallWithSelf(UnityEngine.AsyncOperation param0)
+        {
+            func.BeginPCall();
+            func.Push(this.self);
+            func.PushObject(param0);
+            func.PCall();
+            func.EndPCall();
+        }
+    }
 }
