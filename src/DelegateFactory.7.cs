@@ -861,7 +861,7 @@ public partial class DelegateFactory
 		{
 			func.BeginPCall();
 			func.Push((Enum)param0);
-			func.PushVariant(param1);
+			func.Push(param1);
 			func.PCall();
 			bool __ret = func.CheckBoolean();
 			func.EndPCall();
@@ -872,7 +872,7 @@ public partial class DelegateFactory
 			func.BeginPCall();
 			func.Push(this.self);
 			func.Push((Enum)param0);
-			func.PushVariant(param1);
+			func.Push(param1);
 			func.PCall();
 			bool __ret = func.CheckBoolean();
 			func.EndPCall();

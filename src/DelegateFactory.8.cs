@@ -672,7 +672,7 @@ public partial class DelegateFactory
 		{
 			func.BeginPCall();
 			func.PCall();
-			long __ret = func.CheckLong();
+			long __ret = (long)func.CheckNumber();
 			func.EndPCall();
 			return __ret;
 		}
@@ -681,7 +681,7 @@ public partial class DelegateFactory
 			func.BeginPCall();
 			func.Push(this.self);
 			func.PCall();
-			long __ret = func.CheckLong();
+			long __ret = (long)func.CheckNumber();
 			func.EndPCall();
 			return __ret;
 		}
@@ -724,7 +724,7 @@ public partial class DelegateFactory
 		{
 			func.BeginPCall();
 			func.PCall();
-			ulong __ret = func.CheckULong();
+			ulong __ret = (ulong)func.CheckNumber();
 			func.EndPCall();
 			return __ret;
 		}
@@ -733,7 +733,7 @@ public partial class DelegateFactory
 			func.BeginPCall();
 			func.Push(this.self);
 			func.PCall();
-			ulong __ret = func.CheckULong();
+			ulong __ret = (ulong)func.CheckNumber();
 			func.EndPCall();
 			return __ret;
 		}
@@ -828,7 +828,7 @@ public partial class DelegateFactory
 		{
 			func.BeginPCall();
 			func.PCall();
-			UnityEngine.Vector2 __ret = func.CheckVector2();
+			UnityEngine.Vector2 __ret = func.CheckValue<UnityEngine.Vector2>();
 			func.EndPCall();
 			return __ret;
 		}
@@ -837,7 +837,7 @@ public partial class DelegateFactory
 			func.BeginPCall();
 			func.Push(this.self);
 			func.PCall();
-			UnityEngine.Vector2 __ret = func.CheckVector2();
+			UnityEngine.Vector2 __ret = func.CheckValue<UnityEngine.Vector2>();
 			func.EndPCall();
 			return __ret;
 		}
@@ -880,7 +880,7 @@ public partial class DelegateFactory
 		{
 			func.BeginPCall();
 			func.PCall();
-			UnityEngine.Vector3 __ret = func.CheckVector3();
+			UnityEngine.Vector3 __ret = func.CheckValue<UnityEngine.Vector3>();
 			func.EndPCall();
 			return __ret;
 		}
@@ -889,7 +889,7 @@ public partial class DelegateFactory
 			func.BeginPCall();
 			func.Push(this.self);
 			func.PCall();
-			UnityEngine.Vector3 __ret = func.CheckVector3();
+			UnityEngine.Vector3 __ret = func.CheckValue<UnityEngine.Vector3>();
 			func.EndPCall();
 			return __ret;
 		}
@@ -932,7 +932,7 @@ public partial class DelegateFactory
 		{
 			func.BeginPCall();
 			func.PCall();
-			UnityEngine.Vector4 __ret = func.CheckVector4();
+			UnityEngine.Vector4 __ret = func.CheckValue<UnityEngine.Vector4>();
 			func.EndPCall();
 			return __ret;
 		}
@@ -941,7 +941,7 @@ public partial class DelegateFactory
 			func.BeginPCall();
 			func.Push(this.self);
 			func.PCall();
-			UnityEngine.Vector4 __ret = func.CheckVector4();
+			UnityEngine.Vector4 __ret = func.CheckValue<UnityEngine.Vector4>();
 			func.EndPCall();
 			return __ret;
 		}
@@ -984,7 +984,7 @@ public partial class DelegateFactory
 		{
 			func.BeginPCall();
 			func.PCall();
-			UnityEngine.Quaternion __ret = func.CheckQuaternion();
+			UnityEngine.Quaternion __ret = func.CheckValue<UnityEngine.Quaternion>();
 			func.EndPCall();
 			return __ret;
 		}
@@ -993,7 +993,7 @@ public partial class DelegateFactory
 			func.BeginPCall();
 			func.Push(this.self);
 			func.PCall();
-			UnityEngine.Quaternion __ret = func.CheckQuaternion();
+			UnityEngine.Quaternion __ret = func.CheckValue<UnityEngine.Quaternion>();
 			func.EndPCall();
 			return __ret;
 		}

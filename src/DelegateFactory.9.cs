@@ -779,7 +779,7 @@ public partial class DelegateFactory
         {
             func.BeginPCall();
             func.PCall();
-            UnityEngine.Color __ret = func.CheckColor();
+            UnityEngine.Color __ret = func.CheckValue<UnityEngine.Color>();
             func.EndPCall();
             return __ret;
         }
@@ -788,7 +788,7 @@ public partial class DelegateFactory
             func.BeginPCall();
             func.Push(this.self);
             func.PCall();
-            UnityEngine.Color __ret = func.CheckColor();
+            UnityEngine.Color __ret = func.CheckValue<UnityEngine.Color>();
             func.EndPCall();
             return __ret;
         }
