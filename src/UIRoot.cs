@@ -6,6 +6,8 @@ using UnityEngine;
 /// </summary>
 public class UIRoot : MonoBehaviour
 {
+    public delegate void OnChangeScreenSizeComplete();
+
     public Vector2 uiCanvasFullSize;
 
     void Awake()

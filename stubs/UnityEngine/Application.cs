@@ -10,6 +10,10 @@ namespace UnityEngine
 {
     public class Application
     {
+        public delegate void AdvertisingIdentifierCallback(string advertisingId, bool trackingEnabled, string errorMsg);
+        public delegate void LowMemoryCallback();
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+
         public static RuntimePlatform platform { get { return Device.platform; } }
 
         public static bool isEditor { get { return Device.isEditor; } }

@@ -6,6 +6,8 @@ namespace UnityEngine
 {
     public sealed class Camera : Behaviour
     {
+        public delegate void CameraCallback(Camera cam);
+
         public float fieldOfView { get; set; } = 60f;
 
         /// <summary>The first enabled camera on an active object tagged "MainCamera".</summary>
