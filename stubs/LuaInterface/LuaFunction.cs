@@ -78,6 +78,37 @@ namespace LuaInterface
             return l.ToBoolean(pos);
         }
 
+        /// <summary>The call's first result, which must be a string (or nil).</summary>
+        public string CheckString()
+        {
+            return Result(pos => ToLua.CheckString(state.lua.Handle, pos));
+        }
+
+        /// <summary>The call's first result as the value type T (StackTraits&lt;T&gt;.Check).</summary>
+        public T CheckValue<T>()
+        {
+            return Result(pos => StackTraits<T>.Check(state.lua.Handle, pos));
+        }
+
+        /// <summary>The call's first result, which must be a t (or nil).</summary>
+        public object CheckObject(System.Type t)
+        {
+            return Result(pos => ToLua.CheckObject(state.lua.Handle, pos, t));
+        }
+
+        T Result<T>(System.Func<int, T> check)
+        {
+            try
+            {
+                return check(tops.Peek() + 2);
+            }
+            catch (LuaException e)
+            {
+                Fail(e.Message);
+                throw;
+            }
+        }
+
         /// <summary>Puts the stack back to its height at BeginPCall.</summary>
         public void EndPCall()
         {
