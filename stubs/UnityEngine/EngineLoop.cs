@@ -9,7 +9,7 @@
 //   4. OnMouseDown when Device.mouseButtons[0] went down since the last step, to the scripts on the
 //      object whose collider the ray from Camera.main through Device.mousePosition hits first;
 //      OnMouseUp to that same object when the button goes up.
-//   5. Update, then 6. LateUpdate.
+//   5. Update, then the running DOTween tweens advance (DG.Tweening.Tween), then 6. LateUpdate.
 // A script gets FixedUpdate/Update/LateUpdate only once it has started; one added during a frame
 // starts on the next.
 //
@@ -39,6 +39,7 @@ namespace UnityStandIn
             Send("FixedUpdate");
             MouseEvents();
             Send("Update");
+            DG.Tweening.Tween.StepAll(deltaTime);
             Send("LateUpdate");
         }
 

@@ -21,13 +21,18 @@ namespace UnityEngine
         {
         }
 
-        public GameObject(string name)
+        /// <summary>A RectTransform among the components takes the Transform's place, as in the engine.</summary>
+        public GameObject(string name, params Type[] components)
         {
             this.name = name;
-            _transform = new Transform();
+            _transform = Array.IndexOf(components, typeof(RectTransform)) >= 0 ? new RectTransform() : new Transform();
             _transform.gameObject = this;
-            components.Add(_transform);
+            this.components.Add(_transform);
             scene.Add(this);
+            foreach (var type in components)
+            {
+                if (!typeof(Transform).IsAssignableFrom(type)) AddComponent(type);
+            }
         }
 
         public Transform transform { get { return _transform; } }
@@ -241,7 +246,7 @@ namespace UnityEngine
 
         GameObject CopyObjects(Transform parent, Dictionary<Object, Object> map)
         {
-            var copy = new GameObject(name);
+            var copy = new GameObject(name, _transform.GetType());
             // Kept inactive until the whole tree is in place; CloneTree then wakes it.
             copy._activeSelf = false;
             copy._tag = _tag;
@@ -252,6 +257,7 @@ namespace UnityEngine
             copy._transform.localPosition = _transform.localPosition;
             copy._transform.localRotation = _transform.localRotation;
             copy._transform.localScale = _transform.localScale;
+            if (_transform is RectTransform rect) rect.CopyTo((RectTransform)copy._transform);
             foreach (var c in components)
             {
                 if (!(c is Transform)) map[c] = copy.NewComponent(c.GetType());
@@ -280,6 +286,8 @@ namespace UnityEngine
         static object Remap(object value, Dictionary<Object, Object> map)
         {
             if (value is Object o) return map.TryGetValue(o, out var mapped) ? mapped : o;
+            // An event's listeners are added at run time, which the engine does not copy.
+            if (value is Events.UnityEventBase) return Activator.CreateInstance(value.GetType(), true);
             if (value is Array array)
             {
                 var copy = (Array)array.Clone();

@@ -1,0 +1,34 @@
+// Stand-in for UnityEngine.UI.Toggle: a click flips isOn; a change of isOn invokes onValueChanged
+// with the new value.
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+    public class Toggle : Selectable, IPointerClickHandler
+    {
+        public class ToggleEvent : UnityEvent<bool>
+        {
+        }
+
+        bool m_IsOn;
+
+        public ToggleEvent onValueChanged = new ToggleEvent();
+
+        public bool isOn
+        {
+            get { return m_IsOn; }
+            set
+            {
+                if (m_IsOn == value) return;
+                m_IsOn = value;
+                onValueChanged.Invoke(value);
+            }
+        }
+
+        public virtual void OnPointerClick(PointerEventData eventData)
+        {
+            isOn = !isOn;
+        }
+    }
+}
