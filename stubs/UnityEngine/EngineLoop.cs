@@ -14,7 +14,7 @@
 // starts on the next.
 //
 // EngineLoop.Reset() empties the scene (every object destroyed, with OnDisable/OnDestroy), sets the
-// clock to zero, reseeds Random with 0 and puts Device back to its defaults.
+// clock to zero, reseeds Random with 0, puts Device back to its defaults and removes the NavMesh areas.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -55,6 +55,7 @@ namespace UnityStandIn
             Time._frameCount = 0;
             UnityEngine.Random.InitState(0);
             Device.Reset();
+            NavMeshAreas.areas.Clear();
             mouseWasDown = false;
             mouseTarget = null;
         }

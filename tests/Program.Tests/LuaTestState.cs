@@ -28,6 +28,7 @@ public static class LuaTestState
         SpecialLongClickButtonWrap.Register(L);
         DoubleClickButtonWrap.Register(L);
         OverButtonWrap.Register(L);
+        LuaUtilWrap.Register(L);
         ModelClickWithColliderWrap.Register(L);
         NotIgnoreRayCastWrap.Register(L);
         MapClickDispatcherWrap.Register(L);
