@@ -42,5 +42,6 @@ public class UIMovPfxPlayableBehaviour : PlayableBehaviour
 	{
 		base.OnGraphStart (playable);
 		isTriggered = false;
+		lua = null;
 	}
 }

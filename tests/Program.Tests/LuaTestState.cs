@@ -2,7 +2,7 @@ using LuaInterface;
 
 /// <summary>
 /// Starts a LuaState with the bindings in the build registered the way LuaBinder.Bind does (global
-/// module for the classes without a namespace, module Gear for the Gear types), until LuaBinder
+/// module for the classes without a namespace, a module for each namespace segment), until LuaBinder
 /// itself is in the build. Dispose the state at the end of the test.
 /// </summary>
 public static class LuaTestState
@@ -15,9 +15,52 @@ public static class LuaTestState
         CSGlobalWrap.Register(L);
         AvatarFreeRotateWrap.Register(L);
         NotIgnoreRayCastWrap.Register(L);
+        L.BeginModule("System");
+        L.BeginModule("Collections");
+        L.BeginModule("Generic");
+        System_Collections_Generic_Dictionary_string_UnityEngine_Playables_PlayableBindingWrap.Register(L);
+        System_Collections_Generic_KeyValuePair_string_UnityEngine_Playables_PlayableBindingWrap.Register(L);
+        L.EndModule();
+        L.EndModule();
+        L.EndModule();
+        L.BeginModule("UnityEngine");
+        L.BeginModule("ParticleSystem");
+        UnityEngine_ParticleSystem_TrailModuleWrap.Register(L);
+        L.EndModule();
+        L.BeginModule("Timeline");
+        UnityEngine_Timeline_TimelinePlayableWrap.Register(L);
+        L.EndModule();
+        L.BeginModule("Rendering");
+        UnityEngine_Rendering_ShadowCastingModeWrap.Register(L);
+        L.BeginModule("PostProcessing");
+        UnityEngine_Rendering_PostProcessing_PostProcessVolumeWrap.Register(L);
+        UnityEngine_Rendering_PostProcessing_FastApproximateAntialiasingWrap.Register(L);
+        UnityEngine_Rendering_PostProcessing_PostProcessManagerWrap.Register(L);
+        UnityEngine_Rendering_PostProcessing_PostProcessProfileWrap.Register(L);
+        L.BeginModule("PostProcessLayer");
+        UnityEngine_Rendering_PostProcessing_PostProcessLayer_AntialiasingWrap.Register(L);
+        L.EndModule();
+        L.EndModule();
+        L.EndModule();
+        L.EndModule();
+        L.BeginModule("Cinemachine");
+        L.BeginModule("Timeline");
+        Cinemachine_Timeline_CinemachineTrackWrap.Register(L);
+        L.EndModule();
+        L.EndModule();
         L.BeginModule("Gear");
         Gear_BundlePackageLocationWrap.Register(L);
         Gear_BundleStorageLocationWrap.Register(L);
+        L.EndModule();
+        L.BeginModule("RenderHeads");
+        L.BeginModule("Media");
+        L.BeginModule("AVProVideo");
+        RenderHeads_Media_AVProVideo_MediaPlayerWrap.Register(L);
+        L.EndModule();
+        L.EndModule();
+        L.EndModule();
+        L.BeginModule("TMPro");
+        TMPro_TMP_TextInfoWrap.Register(L);
         L.EndModule();
         L.EndModule();
         return L;

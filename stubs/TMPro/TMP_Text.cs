@@ -1,0 +1,9 @@
+// Stand-in for TMPro.TMP_Text (TextMeshPro plug-in): the base of the text components.
+using UnityEngine;
+
+namespace TMPro
+{
+    public abstract class TMP_Text : MonoBehaviour
+    {
+    }
+}
