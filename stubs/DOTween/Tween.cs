@@ -12,7 +12,7 @@ namespace DG.Tweening
     {
         static readonly List<Tween> running = new List<Tween>();
 
-        readonly float duration;
+        float duration;
         readonly Func<float, bool> apply;
         float elapsed;
 
@@ -22,6 +22,13 @@ namespace DG.Tweening
             this.duration = duration;
             this.apply = apply;
             running.Add(this);
+        }
+
+        /// <summary>Runs again from the start, over newDuration seconds when that is not negative.</summary>
+        internal void Rewind(float newDuration)
+        {
+            if (newDuration >= 0f) duration = newDuration;
+            elapsed = 0f;
         }
 
         internal static void StepAll(float deltaTime)

@@ -1,9 +1,9 @@
 // Stand-in for TMPro.TMP_Text (TextMeshPro plug-in): the base of the text components.
-using UnityEngine;
+using UnityEngine.UI;
 
 namespace TMPro
 {
-    public abstract class TMP_Text : MonoBehaviour
+    public abstract class TMP_Text : MaskableGraphic
     {
     }
 }

@@ -115,4 +115,50 @@ public class PluginBindingsFromLuaTests
             Assert.Equal(ShadowCastingMode.ShadowsOnly, result["mode"]);
         }
     }
+
+    [Fact]
+    public void UIParticleShowsTheInstanceItIsGivenAndOutlineAndScrollEventsBind()
+    {
+        EngineLoop.Reset();
+        var ui = new GameObject("fx", typeof(RectTransform)).AddComponent<Coffee.UIExtensions.UIParticle>();
+        new GameObject("old").transform.SetParent(ui.transform);
+        var effect = new GameObject("sparks");
+        effect.AddComponent<ParticleSystem>();
+        using (LuaState lua = LuaTestState.Start())
+        {
+            LuaTable result = Run(lua, @"
+                local ui, effect, outline = ...
+                ui:SetParticleSystemInstance(effect)
+                ui.scale = 2
+                outline:ModifyMesh(nil)
+                result = { particles = ui.particles, z = ui.scale3D.z,
+                           scroll = UnityEngine.UI.Scrollbar.ScrollEvent.New() }",
+                ui, effect, new GameObject("label").AddComponent<UnityEngine.UI.Outline>());
+            Assert.Single((List<ParticleSystem>)result["particles"]);
+            Assert.Equal(1, ui.transform.childCount);
+            Assert.Same(ui.transform, effect.transform.parent);
+            Assert.Equal(2.0, result["z"]);
+            Assert.IsType<UnityEngine.UI.Scrollbar.ScrollEvent>(result["scroll"]);
+        }
+    }
+
+    [Fact]
+    public void QuaternionTweenTurnsOnTheFrameStepAndRestartsWithNewValues()
+    {
+        EngineLoop.Reset();
+        Transform target = new GameObject("turret").transform;
+        var tween = DG.Tweening.ShortcutExtensions.DORotateQuaternion(target, Quaternion.Euler(0f, 90f, 0f), 2f);
+        EngineLoop.Step(1f);
+        Assert.InRange(target.eulerAngles.y, 1f, 89f);
+        using (LuaState lua = LuaTestState.Start())
+        {
+            Run(lua, @"
+                local tween, finish = ...
+                tween:ChangeValues({ x = 0, y = 0, z = 0, w = 1 }, finish, 1)
+                result = { late = DG.Tweening.UpdateType.Late }", tween, Quaternion.Euler(0f, 60f, 0f));
+            Assert.Equal(DG.Tweening.UpdateType.Late, lua.GetTable("result")["late"]);
+        }
+        EngineLoop.Step(1f);
+        Assert.Equal(60f, target.eulerAngles.y, 3);
+    }
 }

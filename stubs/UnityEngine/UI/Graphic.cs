@@ -8,6 +8,9 @@ namespace UnityEngine.UI
     {
         public bool raycastTarget { get; set; } = true;
 
+        /// <summary>Nothing is rendered, so no material is.</summary>
+        public virtual Material materialForRendering { get { return null; } }
+
         public RectTransform rectTransform { get { return transform as RectTransform; } }
 
         /// <summary>Whether a screen point lies in the rect (false without a RectTransform).</summary>
