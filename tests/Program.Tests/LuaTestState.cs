@@ -14,10 +14,12 @@ public static class LuaTestState
         L.BeginModule(null);
         CSGlobalWrap.Register(L);
         AvatarFreeRotateWrap.Register(L);
+        GLoaderQueueWrap.Register(L);
         NotIgnoreRayCastWrap.Register(L);
         L.BeginModule("Gear");
         Gear_BundlePackageLocationWrap.Register(L);
         Gear_BundleStorageLocationWrap.Register(L);
+        Gear_GWebManagerWrap.Register(L);
         L.EndModule();
         L.EndModule();
         return L;

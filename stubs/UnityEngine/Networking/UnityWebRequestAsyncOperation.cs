@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.Networking.UnityWebRequestAsyncOperation, the operation of
+// UnityWebRequest.SendWebRequest: done when the transfer is.
+namespace UnityEngine.Networking
+{
+    public class UnityWebRequestAsyncOperation : AsyncOperation
+    {
+        public UnityWebRequest webRequest { get; private set; }
+
+        internal UnityWebRequestAsyncOperation(UnityWebRequest request)
+        {
+            webRequest = request;
+        }
+
+        public override bool isDone { get { return webRequest.isDone; } }
+
+        public override float progress { get { return webRequest.downloadProgress; } }
+    }
+}
