@@ -16,6 +16,7 @@ namespace Gear
         public delegate void OnCompleteDelegate();
         public delegate void OnItemCompleteDelegate();
 
+        public const string FILENAME_BUNDLESTABLE_TXT = "BundlesTable.txt";
         public const string FILENAME_APPCONFIG_JSON = "AppConfig.json";
 
         private static GFileManager _instance;

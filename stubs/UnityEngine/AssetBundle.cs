@@ -15,7 +15,8 @@
 //                    "name x y width height" of an entry with the same path plus ".sprites", or
 //                    else one Sprite over the whole texture named as the file.
 //   .asset           a ScriptableObject of the class named (full name) by the entry's text, or a
-//                    plain ScriptableObject when the text is empty.
+//                    plain ScriptableObject when the text is empty; its list fields start empty,
+//                    as the engine's serializer leaves them.
 //   .anim .mat .mesh .shadervariants .ogg/.wav/.mp3 .ttf/.otf
 //                    an AnimationClip, Material, Mesh, ShaderVariantCollection, AudioClip, Font
 //                    named as the file (the bytes are not read).
@@ -28,6 +29,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 
 namespace UnityEngine
@@ -211,7 +213,13 @@ namespace UnityEngine
                 case ".asset":
                     Type type = string.IsNullOrWhiteSpace(text) ? typeof(ScriptableObject)
                         : AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(text.Trim())).First(t => t != null);
-                    return Named((Object)Activator.CreateInstance(type), name);
+                    var so = (Object)Activator.CreateInstance(type);
+                    foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
+                    {
+                        if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(List<>) && field.GetValue(so) == null)
+                            field.SetValue(so, Activator.CreateInstance(field.FieldType));
+                    }
+                    return Named(so, name);
                 case ".anim": return Named(new AnimationClip(), name);
                 case ".mat": return Named(new Material(), name);
                 case ".mesh": return Named(new Mesh(), name);

@@ -5,7 +5,7 @@ using UnityStandIn;
 
 /// <summary>
 /// A fresh scene with the resource manager on it, over temporary StreamingAssets and persistent
-/// folders; the app config written there is read before the test starts. Log lines are captured.
+/// folders; the app config written there is read before the test starts (Init). Log lines are captured.
 /// </summary>
 public abstract class ResTestBase : IDisposable
 {
@@ -29,9 +29,7 @@ public abstract class ResTestBase : IDisposable
         {
             File.WriteAllText(Path.Combine(streaming, "AppConfig.json"), config);
             res = new GameObject("res").AddComponent<GResManager>();
-            bool read = false;
-            res.InitAppConfigJSON(() => read = true);
-            TestKit.StepUntil(() => read);
+            res.Init();
         }
     }
 
