@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using LuaInterface;
+using UnityEngine;
+using UnityStandIn;
+using Xunit;
+using ZenFulcrum.EmbeddedBrowser;
+
+// E1 and E2: the local web platform page in the embedded browser reaches the game's Lua (the kernel's
+// state) and the functions the views register for it.
+public class WebViewTests : IDisposable
+{
+    readonly string root = Path.Combine(Path.GetTempPath(), "webview-" + Guid.NewGuid().ToString("N"));
+    readonly TextWriter console = Console.Out;
+
+    public WebViewTests()
+    {
+        EngineLoop.Reset();
+        Directory.CreateDirectory(Path.Combine(root, "Lua"));
+        Environment.SetEnvironmentVariable("UNITY_DATA_PATH", root);
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(root, "persistent"));
+        File.WriteAllText(Path.Combine(root, "Lua", "Main.lua"), @"
+            got = {}
+            Platform = {}
+            function Platform.DoPayOrder(id) table.insert(got, 'order ' .. math.tointeger(id)) end
+            function Platform.DoMessage(t) table.insert(got, 'message ' .. (t.title or t.Cmd)) end
+            function Main() end");
+        Console.SetOut(TextWriter.Null);
+        new GameObject("ApplicationKernel").AddComponent<ApplicationKernel>();
+        EngineLoop.Step(0.1f);
+    }
+
+    public void Dispose()
+    {
+        Console.SetOut(console);
+        EngineLoop.Reset();
+        Environment.SetEnvironmentVariable("UNITY_DATA_PATH", null);
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
+        Directory.Delete(root, true);
+    }
+
+    static Browser GlZfWebView()
+    {
+        var go = new GameObject("browser");
+        Browser browser = go.AddComponent<Browser>();
+        go.AddComponent<GlZfWebView>();
+        EngineLoop.Step(0.1f);
+        return browser;
+    }
+
+    [Fact]
+    public void PageMessagesReachThePlatformFunctionsInLua()
+    {
+        Browser browser = GlZfWebView();
+        browser.PageMessage("%%Cmd%%:%%DoPayOrder%%,%%Id%%:42");
+        browser.PageMessage(@"\x27Cmd\x27:\x27share\x27,\x27Params\x27:{\x27title\x27:\x27invite\x27}");
+        browser.PageMessage("%%Cmd%%:%%close%%");
+
+        Assert.Equal(new object[] { "order 42", "message invite", "message close" }, LuaFramework.LuaHelper.GetLuaManager().GetMainLuaState().GetTable("got").ToArray());
+        Assert.EndsWith(@"\webplatform\", browser.PageDomain);
+    }
+
+    [Fact]
+    public void PageStoresAndReadsValuesAndPicksATokenOnTheNextFrame()
+    {
+        var picks = new List<UsePICKEY>();
+        Action<UsePICKEY> handler = AccessToken.pickTokenDelegate;
+        AccessToken.pickTokenDelegate = pick => picks.Add(pick);
+        try
+        {
+            Browser browser = GlZfWebView();
+            Assert.Null(browser.PageCall("localLoad", "volume", "7"));
+            Assert.Equal("7", browser.PageCall("localSave", "volume"));
+
+            browser.PageCall("AccessToken", 5.0);
+            Assert.Empty(picks);
+            EngineLoop.Step(0.1f);
+            EngineLoop.Step(0.1f);
+            Assert.Equal(5, Assert.Single(picks).id);
+        }
+        finally
+        {
+            AccessToken.pickTokenDelegate = handler;
+        }
+    }
+}
