@@ -1,3 +1,4 @@
+using Gear;
 using LuaFramework;
 using UnityEngine;
 
@@ -20,6 +21,8 @@ public class ApplicationKernel : MonoBehaviour
 
     private static ApplicationLua _applicationLua;
     private static ObjectPoolManager _objectPoolManager;
+    private static GResManager _resManager;
+    private static GClickLogManager _clickManager;
 
     public static ApplicationLua GetApplicationLua()
     {
@@ -31,6 +34,16 @@ public class ApplicationKernel : MonoBehaviour
         return _objectPoolManager;
     }
 
+    public static GResManager GetResManager()
+    {
+        return _resManager;
+    }
+
+    public static GClickLogManager GetClickManager()
+    {
+        return _clickManager;
+    }
+
     void Awake()
     {
         Debug.Log("ApplicationKernel.Awake");
@@ -38,11 +51,42 @@ public class ApplicationKernel : MonoBehaviour
         uiRoot = gameObject.AddComponent<UIRoot>();
         TickRunner.GetInstance();
         _objectPoolManager = new ObjectPoolManager();
+        InitResManager();
     }
 
     void Start()
     {
         InitApplication();
+        InitClickManager(null);
+    }
+
+    /// <summary>
+    /// Puts the resource manager on staticGameObject and reads the app config and the bundle
+    /// tables.
+    /// </summary>
+    public void InitResManager()
+    {
+        Debug.Log("ApplicationKernel.InitResManager");
+        _resManager = staticGameObject.AddComponent<GResManager>();
+        _resManager.Init();
+    }
+
+    /// <summary>
+    /// Starts click logging and reports the launch (when logging is on); onComplete (may be
+    /// null) runs after that.
+    /// </summary>
+    public void InitClickManager(GClickLogManager.OnCompleteDelegate onComplete)
+    {
+        Debug.Log("ApplicationKernel.InitClickManager");
+        _clickManager = GClickLogManager.GetInstance();
+        _clickManager.Init(delegate ()
+        {
+            _clickManager.SendClick(ClickLogType.Launch);
+            if (onComplete != null)
+            {
+                onComplete();
+            }
+        });
     }
 
     /// <summary>

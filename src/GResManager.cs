@@ -77,11 +77,6 @@ public class GResManager : MonoBehaviour, ITicker
         _instance = this;
     }
 
-    void OnDestroy()
-    {
-        TickRunner.GetInstance().RemoveTicker(this);
-    }
-
     /// <summary>
     /// Reads the app config, then the bundle table and the manifest, and starts ticking.
     /// </summary>

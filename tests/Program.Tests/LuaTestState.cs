@@ -12,8 +12,11 @@ public static class LuaTestState
         LuaState L = new LuaState();
         L.Start();
         L.BeginModule(null);
+        GResManagerWrap.Register(L);
         CSGlobalWrap.Register(L);
         AvatarFreeRotateWrap.Register(L);
+        SkipMotionCurveScriptableWrap.Register(L);
+        SkipMotionCurveDataWrap.Register(L);
         GLoaderQueueWrap.Register(L);
         NotIgnoreRayCastWrap.Register(L);
         JProxyWrap.Register(L);

@@ -1,0 +1,154 @@
+using System;
+using System.IO;
+using System.Text.Json;
+using LuaInterface;
+using UnityEngine;
+using Xunit;
+
+// GRes from Lua as scripts call it (callbacks from C# until the delegate factory is in), the app
+// config, A7 and A8.
+public class ResManagerTests : ResTestBase
+{
+    public ResManagerTests()
+    {
+        TestKit.Bundle(Path.Combine(streaming, "AssetBundles", "ui.tarobundle"), 7,
+            ("Assets/Works/ui/panel.prefab", "title\nclose"),
+            ("Assets/Works/ui/icon/hero.png", TestKit.Png(8, 8)),
+            ("Assets/Works/ui/atlas/common.png", TestKit.Png(64, 32)),
+            ("Assets/Works/ui/atlas/common.png.sprites", "btn 0 0 32 32\nbar 32 0 32 16"),
+            ("Assets/Works/hud/skip.asset", "SkipMotionCurveScriptable"));
+        File.WriteAllText(Path.Combine(streaming, "BundlesTable.txt"),
+            "ui/panel.prefab|ui\nui/icon/hero.png|ui\nui/atlas/common.png|ui\nhud/skip.asset|ui\nui/gone.png|ui\n");
+        res.LoadBundlesTable();
+    }
+
+    [Fact]
+    public void LuaLoadsPrefabsAndSpritesAndUnloadsOnce()
+    {
+        using (LuaState lua = LuaTestState.Start())
+        {
+            lua.DoString(@"function run()
+                local res = GResManager.GetInstance()
+                local panel = res:LoadPrefab('ui/panel')
+                local hero = res:LoadSprite('ui/icon/hero')
+                r = { panel = panel, hero = hero, gone = res:LoadAsset('ui/gone'), none = res:LoadPrefab('ui/none') }
+                res:UnloadAssetBundle('ui/panel')
+            end");
+            lua.GetFunction("run").Call();
+            LuaTable r = lua.GetTable("r");
+            var panel = (GameObject)r["panel"];
+            Assert.Equal("panel(Clone)", panel.name);
+            Assert.Equal("close", panel.transform.GetChild(1).name);
+            Assert.NotSame(panel, res.LoadPrefab("ui/panel"));
+            var hero = (Sprite)r["hero"];
+            Assert.Equal(new Rect(0, 0, 8, 8), hero.rect);
+            Assert.Null(r["gone"]);
+            Assert.Null(r["none"]);
+            Assert.Contains("No bundle holds ui/none", log.ToString());
+
+            // Three loads took references (the missing asset gave its own back); one unload was
+            // made, two more let the bundle go with its assets, and a further one does nothing.
+            res.UnloadAssetBundle("ui/panel");
+            Assert.True(hero != null);
+            res.UnloadAssetBundleByAbName("ui");
+            Assert.True(hero == null);
+            res.UnloadAssetBundle("ui/panel");
+            Assert.True(panel != null);
+            Assert.NotNull(res.LoadSprite("ui/icon/hero"));
+        }
+    }
+
+    [Fact]
+    public void AsyncLoadsCallBackOnALaterFrameAndErrorsReachOnError()
+    {
+        Sprite sprite = null;
+        GameObject prefab = null;
+        bool failed = false, errorCalled = false;
+        res.LoadSpriteAsync("ui/icon/hero", s => sprite = s);
+        bool started = res.LoadPrefabAsync("ui/panel", p => prefab = p, true, null, null);
+        res.LoadAssetAsync("ui/gone", a => failed = true, true, null, () => errorCalled = true);
+        Assert.False(res.LoadPrefabAsync("ui/none", null, true, null, () => { }));
+        Assert.True(started);
+        Assert.Null(sprite);
+        TestKit.StepUntil(() => sprite != null && prefab != null && errorCalled);
+        Assert.Equal("panel(Clone)", prefab.name);
+        Assert.False(failed);
+
+        // With the bundle open, a second async load still answers on a later frame.
+        Sprite again = null;
+        res.LoadSpriteAsync("ui/icon/hero", s => again = s);
+        Assert.Null(again);
+        TestKit.StepUntil(() => again != null);
+        Assert.Same(sprite, again);
+    }
+
+    [Fact]
+    public void AtlasSpritesBordersAndSpriteByPath()
+    {
+        AtlasInfo atlas = res.LoadAllSpriteInAtlas("ui/atlas/common");
+        Assert.Equal(new[] { "btn", "bar" }, Array.ConvertAll(atlas.GetSprites(), s => s.name));
+        Assert.Equal(new Rect(32, 0, 32, 16), res.LoadSpriteInAtlas("ui/atlas", "common", "bar").rect);
+        Assert.Null(res.LoadSpriteInAtlas("ui/atlas", "common", "none"));
+        Assert.Equal(new Vector4(1, 2, 3, 4), res.LoadSpriteWithBorder("ui/icon/hero", new Vector4(1, 2, 3, 4)).border);
+        // A7
+        Assert.Equal(8f, AtlasSpriteManager.Instance.GetSprite("ui/icon/hero").rect.width);
+    }
+
+    [Fact]
+    public void CurveSetsAreFoundByNameInTheLoadedAsset()
+    {
+        using (LuaState lua = LuaTestState.Start())
+        {
+            lua.DoString(@"function run()
+                local so = GResManager.GetInstance():LoadScriptableObject('hud/skip')
+                local crit = SkipMotionCurveData.New()
+                crit.typeName = 'crit'
+                crit.duration = 3
+                so:AddCurveData(crit)
+                r = { found = so:GetCurveData('crit').duration, none = so:GetCurveData('miss') }
+            end");
+            lua.GetFunction("run").Call();
+            Assert.Equal(3, Convert.ToInt32(lua.GetTable("r")["found"]));
+            Assert.Null(lua.GetTable("r")["none"]);
+        }
+    }
+
+    [Fact]
+    public void ConfigAnswersComeFromTheShippedFileAndDefaultWhenItIsMissing()
+    {
+        string shipped = Path.Combine(AppContext.BaseDirectory, "Data", "StreamingAssets", "AppConfig.json");
+        File.Copy(shipped, Path.Combine(streaming, "AppConfig.json"), true);
+        var json = JsonDocument.Parse(File.ReadAllText(shipped)).RootElement;
+        var shippedRes = new GameObject("shipped").AddComponent<GResManager>();
+        shippedRes.Init();
+        using (LuaState lua = LuaTestState.Start())
+        {
+            lua.DoString(@"function run()
+                local r = GResManager.GetInstance()
+                got = { r:GetHotUpdateEnabled(), r:IosMaJia(), r:MajiaName(), r:MajiaOffSet(), r:LaunchClickEnabled(),
+                         r:LaunchClickUrl(), r:LaunchClickSystem(), r:PcPlatfrom(), r:PcGid(), r:PcPid(), r:VideoUrl(),
+                         r:Shield_Shiling(), r:Shield_Zhonggao(), r:LuaCopyOnceCount(), r:DownLoadOnceCount(),
+                         r:GetAssetBundlesCDNPath(), r.WriteFilesSize }
+            end");
+            lua.GetFunction("run").Call();
+            object[] got = lua.GetTable("got").ToArray();
+            string[] keys = { "HotUpdateEnabled", "IosMaJia", "MajiaName", "MajiaOffSet", "LaunchClickEnabled", "LaunchClickUrl",
+                "LaunchClickSystem", "PcPlatfrom", "PcGid", "PcPid", "VideoUrl", "Shield_Shiling", "Shield_Zhonggao",
+                "LuaCopyOnceCount", "DownLoadOnceCount", "CDNPath", "WriteFilesSize" };
+            for (int i = 0; i < keys.Length; i++)
+            {
+                JsonElement v = json.GetProperty(keys[i]);
+                object expected = v.ValueKind == JsonValueKind.String ? v.GetString() : v.ValueKind == JsonValueKind.Number ? (object)v.GetDouble() : v.GetBoolean();
+                Assert.Equal(expected.ToString(), Convert.ToString(got[i] is long l ? (double)l : got[i]));
+            }
+        }
+
+        File.Delete(Path.Combine(streaming, "AppConfig.json"));
+        var bare = new GameObject("bare").AddComponent<GResManager>();
+        bool completed = false;
+        bare.InitAppConfigJSON(() => completed = true);
+        Assert.True(completed);
+        Assert.Contains("AppConfig.json failed", log.ToString());
+        Assert.Equal((false, "", 0UL, 1, 0), (bare.LaunchClickEnabled(), bare.PcPlatfrom(), bare.MajiaOffSet(), bare.DownLoadOnceCount(), bare.WriteFilesSize));
+    }
+}
