@@ -19,6 +19,7 @@ public static class LuaTestState
     public static void Bind(LuaState L)
     {
         L.BeginModule(null);
+        GResManagerWrap.Register(L);
         CSGlobalWrap.Register(L);
         AvatarFreeRotateWrap.Register(L);
         EnhanceItemWrap.Register(L);
@@ -31,6 +32,11 @@ public static class LuaTestState
         LuaUtilWrap.Register(L);
         ModelClickWithColliderWrap.Register(L);
         NotIgnoreRayCastWrap.Register(L);
+        SkipMotionCurveScriptableWrap.Register(L);
+        SkipMotionCurveDataWrap.Register(L);
+        GLoaderQueueWrap.Register(L);
+        JProxyWrap.Register(L);
+        IosProxyWrap.Register(L);
         MapClickDispatcherWrap.Register(L);
         L.BeginModule("System");
         L.BeginModule("Collections");
@@ -41,6 +47,8 @@ public static class LuaTestState
         L.EndModule();
         L.EndModule();
         L.BeginModule("UnityEngine");
+        UnityEngine_AndroidJavaProxyWrap.Register(L);
+        UnityEngine_AndroidJNIHelperWrap.Register(L);
         L.BeginModule("ParticleSystem");
         UnityEngine_ParticleSystem_TrailModuleWrap.Register(L);
         L.EndModule();
@@ -74,6 +82,7 @@ public static class LuaTestState
         L.BeginModule("Gear");
         Gear_BundlePackageLocationWrap.Register(L);
         Gear_BundleStorageLocationWrap.Register(L);
+        Gear_GWebManagerWrap.Register(L);
         L.EndModule();
         L.BeginModule("RenderHeads");
         L.BeginModule("Media");
