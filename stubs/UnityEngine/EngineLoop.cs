@@ -9,12 +9,12 @@
 //   4. OnMouseDown when Device.mouseButtons[0] went down since the last step, to the scripts on the
 //      object whose collider the ray from Camera.main through Device.mousePosition hits first;
 //      OnMouseUp to that same object when the button goes up.
-//   5. Update, then 6. LateUpdate.
+//   5. Update, then the running DOTween tweens advance (DG.Tweening.Tween), then 6. LateUpdate.
 // A script gets FixedUpdate/Update/LateUpdate only once it has started; one added during a frame
 // starts on the next.
 //
 // EngineLoop.Reset() empties the scene (every object destroyed, with OnDisable/OnDestroy), sets the
-// clock to zero, reseeds Random with 0 and puts Device back to its defaults.
+// clock to zero, reseeds Random with 0, puts Device back to its defaults and removes the NavMesh areas.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -39,6 +39,7 @@ namespace UnityStandIn
             Send("FixedUpdate");
             MouseEvents();
             Send("Update");
+            DG.Tweening.Tween.StepAll(deltaTime);
             Send("LateUpdate");
         }
 
@@ -54,6 +55,7 @@ namespace UnityStandIn
             Time._frameCount = 0;
             UnityEngine.Random.InitState(0);
             Device.Reset();
+            NavMeshAreas.areas.Clear();
             mouseWasDown = false;
             mouseTarget = null;
         }
