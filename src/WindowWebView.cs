@@ -43,7 +43,7 @@ using System.IO;
                 }
                 else
                 {
-                    Debug.Log("WindowWebView [" + ((LuaTable)table["Params"]).ToJson() + "]");
+                    Debug.Log("WindowWebView [" + (table["Params"] as LuaTable)?.ToJson() + "]");
                     if (table["Cmd"].Equals("share") || table["Cmd"].Equals("Share"))
                     {
                         LuaScriptMgr.GetInstance().CallLuaFunction("Platform.DoMessage", new object[] { (LuaTable)table["Params"] });
@@ -83,8 +83,8 @@ using System.IO;
 
             browser.RegisterFunction("localSave", delegate (object args) {
                 Debug.Log("reg localload localSave");
-                Debug.Log("localSave key=" + ((System.Collections.Generic.List<object>)args)[0].ToString());
-                return PlayerPrefs.GetString(((System.Collections.Generic.List<object>)args)[0].ToString(), string.Empty);
+                Debug.Log("localSave key=" + (string)args);
+                return PlayerPrefs.GetString((string)args, string.Empty);
             });
 
             browser.RegisterFunction("localLoad", delegate (object args) {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using LuaInterface;
 using UnityEngine;
+using UnityEngine.UI;
 using UnityStandIn;
 using Xunit;
 using ZenFulcrum.EmbeddedBrowser;
@@ -40,20 +41,36 @@ public class WebViewTests : IDisposable
         Directory.Delete(root, true);
     }
 
-    static Browser GlZfWebView()
+    // GlZfWebView sits on the Browser's own object; WindowWebView on a GUI prefab whose parent holds
+    // the Browser and a "content" RawImage.
+    static Browser WebView(string view)
     {
-        var go = new GameObject("browser");
+        var go = new GameObject("browser", typeof(RectTransform));
         Browser browser = go.AddComponent<Browser>();
-        go.AddComponent<GlZfWebView>();
+        if (view == "GlZfWebView")
+        {
+            go.AddComponent<GlZfWebView>();
+        }
+        else
+        {
+            var content = new GameObject("content", typeof(RectTransform));
+            content.AddComponent<RawImage>();
+            content.transform.SetParent(go.transform);
+            var prefab = new GameObject("prefab", typeof(RectTransform));
+            prefab.transform.SetParent(go.transform);
+            prefab.AddComponent<WindowWebView>();
+        }
         EngineLoop.Step(0.1f);
         return browser;
     }
 
-    [Fact]
-    public void PageMessagesReachThePlatformFunctionsInLua()
+    [Theory]
+    [InlineData("GlZfWebView", "DoPayOrder")]
+    [InlineData("WindowWebView", "DoOrder")]
+    public void PageMessagesReachThePlatformFunctionsInLua(string view, string payCommand)
     {
-        Browser browser = GlZfWebView();
-        browser.PageMessage("%%Cmd%%:%%DoPayOrder%%,%%Id%%:42");
+        Browser browser = WebView(view);
+        browser.PageMessage("%%Cmd%%:%%" + payCommand + "%%,%%Id%%:42");
         browser.PageMessage(@"\x27Cmd\x27:\x27share\x27,\x27Params\x27:{\x27title\x27:\x27invite\x27}");
         browser.PageMessage("%%Cmd%%:%%close%%");
 
@@ -61,15 +78,17 @@ public class WebViewTests : IDisposable
         Assert.EndsWith(@"\webplatform\", browser.PageDomain);
     }
 
-    [Fact]
-    public void PageStoresAndReadsValuesAndPicksATokenOnTheNextFrame()
+    [Theory]
+    [InlineData("GlZfWebView")]
+    [InlineData("WindowWebView")]
+    public void PageStoresAndReadsValuesAndPicksATokenOnTheNextFrame(string view)
     {
         var picks = new List<UsePICKEY>();
         Action<UsePICKEY> handler = AccessToken.pickTokenDelegate;
         AccessToken.pickTokenDelegate = pick => picks.Add(pick);
         try
         {
-            Browser browser = GlZfWebView();
+            Browser browser = WebView(view);
             Assert.Null(browser.PageCall("localLoad", "volume", "7"));
             Assert.Equal("7", browser.PageCall("localSave", "volume"));
 
