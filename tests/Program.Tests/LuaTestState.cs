@@ -24,6 +24,7 @@ public static class LuaTestState
         EnhanceItemWrap.Register(L);
         EnhanceShowWrap.Register(L);
         SuperShowWrap.Register(L);
+        GLoaderQueueWrap.Register(L);
         GClickEventDispatcherWrap.Register(L);
         SpecialLongClickButtonWrap.Register(L);
         DoubleClickButtonWrap.Register(L);
@@ -74,6 +75,7 @@ public static class LuaTestState
         L.BeginModule("Gear");
         Gear_BundlePackageLocationWrap.Register(L);
         Gear_BundleStorageLocationWrap.Register(L);
+        Gear_GWebManagerWrap.Register(L);
         L.EndModule();
         L.BeginModule("RenderHeads");
         L.BeginModule("Media");
