@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Camera: a perspective camera (vertical field of view, screen aspect)
-// that maps screen points to rays and world points to the screen. Nothing is drawn.
+// that maps screen points to rays and world points to the screen. Nothing is drawn; the render
+// target and depth-texture mode are held.
 using System;
 
 namespace UnityEngine
@@ -9,6 +10,10 @@ namespace UnityEngine
         public delegate void CameraCallback(Camera cam);
 
         public float fieldOfView { get; set; } = 60f;
+
+        public RenderTexture targetTexture { get; set; }
+
+        public DepthTextureMode depthTextureMode { get; set; }
 
         /// <summary>The first enabled camera on an active object tagged "MainCamera".</summary>
         public static Camera main

@@ -10,11 +10,14 @@
 //      object whose collider the ray from Camera.main through Device.mousePosition hits first;
 //      OnMouseUp to that same object when the button goes up.
 //   5. Update, then the running DOTween tweens advance (DG.Tweening.Tween), then 6. LateUpdate.
+//   7. Each enabled camera renders: its scripts' OnRenderImage(source, destination) run in turn,
+//      the first from a screen-sized temporary render texture, the last into targetTexture.
 // A script gets FixedUpdate/Update/LateUpdate only once it has started; one added during a frame
 // starts on the next.
 //
 // EngineLoop.Reset() empties the scene (every object destroyed, with OnDisable/OnDestroy), sets the
-// clock to zero, reseeds Random with 0, puts Device back to its defaults and removes the NavMesh areas.
+// clock to zero, reseeds Random with 0, puts Device back to its defaults and removes the NavMesh areas
+// and the declared shaders.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -41,6 +44,7 @@ namespace UnityStandIn
             Send("Update");
             DG.Tweening.Tween.StepAll(deltaTime);
             Send("LateUpdate");
+            RenderImages();
         }
 
         public static void Reset()
@@ -56,6 +60,7 @@ namespace UnityStandIn
             UnityEngine.Random.InitState(0);
             Device.Reset();
             NavMeshAreas.areas.Clear();
+            Shaders.declared.Clear();
             mouseWasDown = false;
             mouseTarget = null;
         }
@@ -110,6 +115,28 @@ namespace UnityStandIn
                 mouseTarget = null;
             }
             mouseWasDown = down;
+        }
+
+        static void RenderImages()
+        {
+            var image = new[] { typeof(RenderTexture), typeof(RenderTexture) };
+            foreach (var go in GameObject.scene.ToArray())
+            {
+                var cam = go.activeInHierarchy ? go.GetComponent<Camera>() : null;
+                if (cam == null || !cam.enabled) continue;
+                var effects = go.components.FindAll(c => c is MonoBehaviour mb && mb.started && StillRunning(mb)
+                    && mb.GetType().GetMethod("OnRenderImage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, image, null) != null);
+                var source = RenderTexture.GetTemporary(Screen.width, Screen.height, 24, RenderTextureFormat.Default, RenderTextureReadWrite.Default);
+                for (int i = 0; i < effects.Count; i++)
+                {
+                    var destination = i == effects.Count - 1 ? cam.targetTexture
+                        : RenderTexture.GetTemporary(Screen.width, Screen.height, 0, RenderTextureFormat.Default, RenderTextureReadWrite.Default);
+                    ((MonoBehaviour)effects[i]).Send("OnRenderImage", image, new object[] { source, destination });
+                    RenderTexture.ReleaseTemporary(source);
+                    source = destination;
+                }
+                if (effects.Count == 0) RenderTexture.ReleaseTemporary(source);
+            }
         }
 
         static void SendTo(GameObject go, string message)

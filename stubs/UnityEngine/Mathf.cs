@@ -22,6 +22,21 @@ namespace UnityEngine
             return a < b ? a : b;
         }
 
+        public static float Max(float a, float b)
+        {
+            return a > b ? a : b;
+        }
+
+        public static int Max(int a, int b)
+        {
+            return a > b ? a : b;
+        }
+
+        public static float Abs(float f)
+        {
+            return MathF.Abs(f);
+        }
+
         /// <summary>Goes from 0 up to length and back, over and over, as t grows.</summary>
         public static float PingPong(float t, float length)
         {

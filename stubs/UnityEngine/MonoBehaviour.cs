@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.MonoBehaviour: the base of the game's scripts. The engine's messages
 // (Awake, OnEnable, Start, FixedUpdate, Update, LateUpdate, OnDisable, OnDestroy, OnMouseDown,
-// OnMouseUp) are methods found by name with any access, as the engine finds them; the
+// OnMouseUp, OnRenderImage) are methods found by name with any access, as the engine finds them; the
 // GameObject and the frame step (UnityStandIn.EngineLoop) send them.
 using System;
 using System.Collections.Generic;
@@ -37,6 +37,12 @@ namespace UnityEngine
         /// thrown by it is logged and the caller goes on, as in the engine.</summary>
         internal void Send(string message)
         {
+            Send(message, Type.EmptyTypes, null);
+        }
+
+        /// <summary>The same for a message with arguments (OnRenderImage).</summary>
+        internal void Send(string message, Type[] parameters, object[] args)
+        {
             var type = GetType();
             MethodInfo method;
             lock (messages)
@@ -46,7 +52,7 @@ namespace UnityEngine
                     const BindingFlags any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
                     for (var t = type; method == null && t != typeof(MonoBehaviour); t = t.BaseType)
                     {
-                        method = t.GetMethod(message, any, null, Type.EmptyTypes, null);
+                        method = t.GetMethod(message, any, null, parameters, null);
                     }
                     messages[(type, message)] = method;
                 }
@@ -54,7 +60,7 @@ namespace UnityEngine
             if (method == null) return;
             try
             {
-                method.Invoke(this, null);
+                method.Invoke(this, args);
             }
             catch (TargetInvocationException e)
             {

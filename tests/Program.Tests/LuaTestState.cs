@@ -19,17 +19,27 @@ public static class LuaTestState
     public static void Bind(LuaState L)
     {
         L.BeginModule(null);
+        TaroPostProcessingWrap.Register(L);
+        TaroPostStuffWrap.Register(L);
         CSGlobalWrap.Register(L);
         AvatarFreeRotateWrap.Register(L);
+        TaroFogWithDepthWrap.Register(L);
         EnhanceItemWrap.Register(L);
         EnhanceShowWrap.Register(L);
         SuperShowWrap.Register(L);
+        UIDrawModelPanelVOWrap.Register(L);
+        HUDBaseMeshWrap.Register(L);
+        UGUIPfxClipWrap.Register(L);
         GLoaderQueueWrap.Register(L);
+        RollTextWrap.Register(L);
+        AnimateFrameInfoWrap.Register(L);
         GClickEventDispatcherWrap.Register(L);
         SpecialLongClickButtonWrap.Register(L);
         DoubleClickButtonWrap.Register(L);
         OverButtonWrap.Register(L);
+        RichLabelWrap.Register(L);
         LuaUtilWrap.Register(L);
+        UnderLineWrap.Register(L);
         ModelClickWithColliderWrap.Register(L);
         NotIgnoreRayCastWrap.Register(L);
         MapClickDispatcherWrap.Register(L);
@@ -75,7 +85,9 @@ public static class LuaTestState
         L.BeginModule("Gear");
         Gear_BundlePackageLocationWrap.Register(L);
         Gear_BundleStorageLocationWrap.Register(L);
+        Gear_AnimateSpriteWrap.Register(L);
         Gear_GWebManagerWrap.Register(L);
+        Gear_FaceAnimateSpriteWrap.Register(L);
         L.EndModule();
         L.BeginModule("RenderHeads");
         L.BeginModule("Media");
@@ -109,6 +121,9 @@ public static class LuaTestState
         L.EndModule();
         L.BeginModule("OverButton");
         OverButton_MouseEventWrap.Register(L);
+        L.EndModule();
+        L.BeginModule("RichLabel");
+        RichLabel_HrefClickEventWrap.Register(L);
         L.EndModule();
         L.EndModule();
     }

@@ -8,6 +8,8 @@ namespace UnityEngine.UI
     {
         public bool raycastTarget { get; set; } = true;
 
+        public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
+
         /// <summary>Nothing is rendered, so no material is.</summary>
         public virtual Material materialForRendering { get { return null; } }
 
