@@ -185,6 +185,24 @@ public class VisualTests : IDisposable
     }
 
     [Fact]
+    public void UnderLineFromLuaSpansTheTextAlongItsBottomAndFollowsItsChanges()
+    {
+        var go = Ui("label", null, 0, 0, 200, 30, typeof(Text), typeof(UnderLine));
+        var text = go.GetComponent<Text>();
+        text.font = new Font("stand-in");
+        text.fontSize = 20;
+        text.text = "<color=#ff0000>abcd</color>";
+        var root = Ui("UderLine", go.transform, 0, 0, 200, 30);
+        var line = Ui("Line_Image", root.transform, 0, 0, 10, 2);
+        Lua("local ul, root, line = ... ul.UderLine = root ul.Line_Image = line ul:SetUnderLine()", go.GetComponent<UnderLine>(), root, line);
+        Assert.Equal(new Vector2(40, 2), ((RectTransform)line.transform).sizeDelta);
+        Assert.Equal(new Vector3(-80, -14, 0), line.transform.localPosition);
+        text.text = "";
+        EngineLoop.Step(0.02f);
+        Assert.False(root.activeSelf);
+    }
+
+    [Fact]
     public void HudMeshFromLuaTurnsAppendedContentsIntoVerticesAndReusesReleasedOnes()
     {
         var owner = new GameObject("hudRoot");
