@@ -2,7 +2,9 @@
 // beside the program (Data/) and the persistent data under the working directory, unless the
 // settings (UNITY_DATA_PATH, UNITY_PERSISTENT_DATA_PATH) name other folders; creates the first
 // scene's GameObject with ApplicationKernel; and runs frames at 30 a second until
-// Application.Quit() is called or the process is stopped. An optional argument caps the frames.
+// Application.Quit() is called or the process is stopped, then quits the player (OnApplicationQuit).
+// The last argument, when it is a whole number, caps the frames; the PC launchers' arguments go
+// before it (the publisher adapters read them from the command line).
 using System;
 using System.IO;
 using System.Threading;
@@ -15,7 +17,8 @@ static class Program
 
     static void Main(string[] args)
     {
-        int frames = args.Length > 0 ? int.Parse(args[0]) : -1;
+        int frames;
+        if (args.Length == 0 || !int.TryParse(args[args.Length - 1], out frames)) frames = -1;
         if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("UNITY_DATA_PATH")))
         {
             Environment.SetEnvironmentVariable("UNITY_DATA_PATH", Path.Combine(AppContext.BaseDirectory, "Data"));
@@ -27,5 +30,6 @@ static class Program
             EngineLoop.Step(FrameTime);
             Thread.Sleep((int)(FrameTime * 1000));
         }
+        EngineLoop.Quit();
     }
 }

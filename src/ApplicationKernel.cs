@@ -23,6 +23,7 @@ public class ApplicationKernel : MonoBehaviour
     private static ObjectPoolManager _objectPoolManager;
     private static GResManager _resManager;
     private static GClickLogManager _clickManager;
+    private static PublishManager _publishManager;
 
     public static ApplicationLua GetApplicationLua()
     {
@@ -44,6 +45,11 @@ public class ApplicationKernel : MonoBehaviour
         return _clickManager;
     }
 
+    public static PublishManager GetPublishManager()
+    {
+        return _publishManager;
+    }
+
     void Awake()
     {
         Debug.Log("ApplicationKernel.Awake");
@@ -58,6 +64,7 @@ public class ApplicationKernel : MonoBehaviour
     {
         InitApplication();
         InitClickManager(null);
+        InitPublishProxy();
     }
 
     /// <summary>
@@ -87,6 +94,17 @@ public class ApplicationKernel : MonoBehaviour
                 onComplete();
             }
         });
+    }
+
+    /// <summary>
+    /// Puts the publish manager on staticGameObject and logs in through the platform's SDK (the
+    /// app config names the PC one).
+    /// </summary>
+    public void InitPublishProxy()
+    {
+        Debug.Log("ApplicationKernel.InitPublishProxy");
+        _publishManager = staticGameObject.AddComponent<PublishManager>();
+        _publishManager.Init();
     }
 
     /// <summary>

@@ -93,7 +93,7 @@ public class PCSdkFlash
     {
         public int dwData;
         public int cbData;
-        public int lpData;
+        public IntPtr lpData;
     }
     struct FCDATASTRUCT
     {
@@ -303,7 +303,7 @@ public class PCSdkFlash
         IntPtr _AddrofPinedObject = _scriptPtr.AddrOfPinnedObject();
         Marshal.StructureToPtr(fcdata, _AddrofPinedObject, false);
         COPYDATASTRUCT cds;
-        cds.lpData = _AddrofPinedObject.ToInt32();
+        cds.lpData = _AddrofPinedObject;
         // cbData is the whole marshalled struct, not the text length.
         cds.cbData = _iMyUDMSize;
         cds.dwData = FCMsg_SYNCTOKEN;
@@ -335,7 +335,7 @@ public class PCSdkFlash
         IntPtr _AddrofPinedObject = _scriptPtr.AddrOfPinnedObject();
         Marshal.StructureToPtr(fcdata, _AddrofPinedObject, false);
         COPYDATASTRUCT cds;
-        cds.lpData = _AddrofPinedObject.ToInt32();
+        cds.lpData = _AddrofPinedObject;
         cds.cbData = _iMyUDMSize;
         cds.dwData = FCMsg_SHOWWND;
         SendMessage(int.Parse(m_winid), WM_COPYDATA, 0, ref cds);

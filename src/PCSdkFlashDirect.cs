@@ -46,7 +46,7 @@ public class PCSdkFlashDirect
     {
         public int dwData;
         public int cbData;
-        public int lpData;
+        public IntPtr lpData;
     }
     struct FCDATASTRUCT
     {
@@ -263,7 +263,7 @@ public class PCSdkFlashDirect
         IntPtr _AddrofPinedObject = _scriptPtr.AddrOfPinnedObject();
         Marshal.StructureToPtr(fcdata, _AddrofPinedObject, false);
         COPYDATASTRUCT cds;
-        cds.lpData = _AddrofPinedObject.ToInt32();
+        cds.lpData = _AddrofPinedObject;
         // cbData is the whole marshalled struct size.
         cds.cbData = _iMyUDMSize;
         cds.dwData = FCMsg_SYNCTOKEN;
@@ -294,7 +294,7 @@ public class PCSdkFlashDirect
         IntPtr _AddrofPinedObject = _scriptPtr.AddrOfPinnedObject();
         Marshal.StructureToPtr(fcdata, _AddrofPinedObject, false);
         COPYDATASTRUCT cds;
-        cds.lpData = _AddrofPinedObject.ToInt32();
+        cds.lpData = _AddrofPinedObject;
         cds.cbData = _iMyUDMSize;
         cds.dwData = FCMsg_SHOWWND;
         SendMessage(int.Parse(m_winid), WM_COPYDATA, 0, ref cds);

@@ -13,6 +13,9 @@
 // A script gets FixedUpdate/Update/LateUpdate only once it has started; one added during a frame
 // starts on the next.
 //
+// EngineLoop.Quit() is the player quitting (the example calls it when its frames end): OnApplicationQuit
+// to every started script.
+//
 // EngineLoop.Reset() empties the scene (every object destroyed, with OnDisable/OnDestroy), sets the
 // clock to zero, reseeds Random with 0, puts Device back to its defaults and removes the NavMesh areas.
 using System.Collections.Generic;
@@ -41,6 +44,11 @@ namespace UnityStandIn
             Send("Update");
             DG.Tweening.Tween.StepAll(deltaTime);
             Send("LateUpdate");
+        }
+
+        public static void Quit()
+        {
+            Send("OnApplicationQuit");
         }
 
         public static void Reset()

@@ -3,7 +3,8 @@
  *
  * STUB_WINDOWS  the open windows, "hwnd:pid[:parent],..." (decimal); pid "self" is this
  *               process. Unset: "1:self", the game's own top-level window.
- * SendMessageA prints what it is sent to standard output. */
+ * SendMessageA prints what it is sent to standard output (for WM_COPYDATA also the Flash launcher's
+ * message that lpData points at). */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -12,8 +13,10 @@
 
 typedef int (*WNDENUMPROC)(void *hwnd, unsigned lParam);
 
-/* As PCSdkFlash declares it: three ints. */
-typedef struct { int dwData; int cbData; int lpData; } COPYDATASTRUCT;
+/* As PCSdkFlash declares it: two ints, then the pointer to the data (at offset 8). */
+typedef struct { int dwData; int cbData; void *lpData; } COPYDATASTRUCT;
+/* What the Flash launcher's window (the --winid one) reads from lpData: an id, the text, a length. */
+typedef struct { int dwMsgID; char sarr[1024]; int dwData; } FCDATASTRUCT;
 
 /* Finds window number i in STUB_WINDOWS; returns 0 past the end. */
 static int window_at(int i, long *hwnd, unsigned *pid, long *parent)
@@ -68,9 +71,14 @@ unsigned GetWindowThreadProcessId(void *hwnd, unsigned *pid)
 
 int SendMessageA(int hwnd, int msg, int wParam, COPYDATASTRUCT *cds)
 {
-	if (msg == 0x004A && cds)
-		printf("user32: SendMessageA hwnd=%d WM_COPYDATA wParam=%d dwData=%d cbData=%d lpData=0x%x\n",
-		       hwnd, wParam, cds->dwData, cds->cbData, (unsigned)cds->lpData);
+	if (msg == 0x004A && cds) {
+		printf("user32: SendMessageA hwnd=%d WM_COPYDATA wParam=%d dwData=%d cbData=%d lpData=%p\n",
+		       hwnd, wParam, cds->dwData, cds->cbData, cds->lpData);
+		if (cds->lpData && cds->cbData == (int)sizeof(FCDATASTRUCT)) {
+			const FCDATASTRUCT *fc = cds->lpData;
+			printf("user32: WM_COPYDATA data dwMsgID=%d sarr=%.1024s dwData=%d\n", fc->dwMsgID, fc->sarr, fc->dwData);
+		}
+	}
 	else
 		printf("user32: SendMessageA hwnd=%d msg=0x%x wParam=%d\n", hwnd, msg, wParam);
 	fflush(stdout);
