@@ -16,7 +16,7 @@ public class PublishManager : MonoBehaviour
 {
     public delegate void OnInitComplete();
 
-    public const string LUA_TABLE = "Platform";
+    private const string LUA_TABLE = "Platform";
 
     /// <summary>
     /// init, onSdkInit and login of every PC adapter, by the name the app config gives.

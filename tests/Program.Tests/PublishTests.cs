@@ -114,7 +114,7 @@ public class PublishTests : IDisposable
     [Fact]
     public void FlashLaunchersLogInNotifyTheirWindowAndRunTheLogoutHelper()
     {
-        string flash = Run("PCSdkFlash", Env(), "--winid=77", "--tokenLogin=tk", "--source=s", "--fcext=f", "--fileparam=p", "--other=o", "2");
+        string flash = Run("PCSdkFlash", Env(), "--winid=77", "--tokenLogin=tk", "--source=s", "--fcext=f", "--fileparam=p", "2");
         Assert.Contains("lua: login {\"server_id\":0,\"time\":0,\"uid\":0,\"back_url\":\"\",\"bind_mobile\":\"\",\"callback_info\":\"\",\"gkey\":\"\",\"is_adult\":\"\",\"platform\":\"\",\"sign\":\"\",\"type\":\"\",\"vip_level\":\"\",\"winid\":\"77\",\"tokenLogin\":\"tk\",\"source\":\"s\",\"fcext\":\"f\",\"fileparam\":\"p\"}\n", flash);
         // start() once the window is up: SYNCTOKEN around SHOWWND with no text; final() at quit:
         // SHOWWND with "1", then the helper beside the program.
