@@ -18,6 +18,7 @@ public class ApplicationLua
     {
         LuaState lua = new LuaState();
         lua.Start();
+        DelegateFactory.Init();
         lua.AddSearchPath(Application.dataPath + "/Lua");
         luaManager = new LuaManager(lua);
 
