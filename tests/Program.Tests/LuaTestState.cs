@@ -80,6 +80,8 @@ public static class LuaTestState
         L.EndModule();
         L.EndModule();
         L.BeginModule("Gear");
+        Gear_GFileManagerWrap.Register(L);
+        Gear_GFileBundleInfoWrap.Register(L);
         Gear_BundlePackageLocationWrap.Register(L);
         Gear_BundleStorageLocationWrap.Register(L);
         Gear_GWebManagerWrap.Register(L);
