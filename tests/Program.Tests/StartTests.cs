@@ -17,6 +17,7 @@ public class StartTests : IDisposable
         EngineLoop.Reset();
         Directory.CreateDirectory(Path.Combine(dataPath, "Lua"));
         Environment.SetEnvironmentVariable("UNITY_DATA_PATH", dataPath);
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", Path.Combine(dataPath, "PersistentData"));
         Console.SetOut(log);
     }
 
@@ -24,6 +25,7 @@ public class StartTests : IDisposable
     {
         Console.SetOut(console);
         Environment.SetEnvironmentVariable("UNITY_DATA_PATH", null);
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
         EngineLoop.Reset();
         Directory.Delete(dataPath, true);
     }
