@@ -25,6 +25,20 @@ namespace LuaInterface
             EndPCall();
         }
 
+        /// <summary>Calls the function with args and gives back all its results.</summary>
+        public object[] LazyCall(params object[] args)
+        {
+            BeginPCall();
+            foreach (object a in args) Push(a);
+            PCall();
+            KLua l = state.lua;
+            int first = tops.Peek() + 2;
+            object[] results = new object[l.GetTop() - first + 1];
+            for (int i = 0; i < results.Length; i++) results[i] = ToLua.ToVarObject(l, first + i);
+            EndPCall();
+            return results;
+        }
+
         /// <summary>Starts a call: Push the arguments, then PCall, read results, EndPCall.</summary>
         public void BeginPCall()
         {

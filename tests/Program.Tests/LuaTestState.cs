@@ -99,6 +99,9 @@ public static class LuaTestState
         L.EndModule();
         L.EndModule();
         L.EndModule();
+        L.BeginModule("LuaFramework");
+        LuaFramework_UtilWrap.Register(L);
+        L.EndModule();
         L.BeginModule("Cinemachine");
         L.BeginModule("Timeline");
         Cinemachine_Timeline_CinemachineTrackWrap.Register(L);
