@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// A5, GFile (from Lua as scripts call it; callbacks from C# until the delegate factory is in) and
+// A5, GFile (from Lua as scripts call it, with Lua functions as the callbacks) and
 // the boot's extraction and hot update. The CDN is a web server on 127.0.0.1 with version 1.0.1,
 // where "hero" changed and "ui" did not; the app ships 1.0.0 with both.
 public class HotUpdateTests : ResTestBase, IDisposable
@@ -78,59 +78,66 @@ public class HotUpdateTests : ResTestBase, IDisposable
         res.Init();
         GFileManager files = GFileManager.GetInstance();
         string cdnPath = res.GetAssetBundlesCDNPath();
-        bool? need = null;
-        string cdnVersion = null, buildNeed = null;
+        string buildNeed = null;
         files.CompareCDNBuildVersion(cdnPath, b => buildNeed = b.ToString(), null);
-        files.CompareCDNVersion(cdnPath, (n, v) => { need = n; cdnVersion = v; }, null);
-        TestKit.StepUntil(() => need != null && buildNeed != null);
-        Assert.Equal((true, "1.0.1", "False"), (need.Value, cdnVersion, buildNeed));
 
         using (LuaState lua = LuaTestState.Start())
         {
-            lua.DoString(@"function records()
-                local files = Gear.GFileManager.GetInstance()
-                files:LoadBundlesInfo()
-                r = { hero = files:GetBundleInfo('hero'):Output(), stored = files:HasBundleInfoOnStorage('hero'), none = files:GetBundleInfo('none') }
-            end");
-            lua.GetFunction("records").Call();
+            lua.DoString(@"r = {} files = Gear.GFileManager.GetInstance()
+                function records()
+                    files:LoadBundlesInfo()
+                    r.hero = files:GetBundleInfo('hero'):Output()
+                    r.stored = files:HasBundleInfoOnStorage('hero')
+                    r.none = files:GetBundleInfo('none')
+                end
+                function compare(cdn)
+                    files:CompareCDNVersion(cdn, function(need, v) r.need = need r.version = v end, function() r.failed = true end)
+                end
+                function changed(cdn, package)
+                    files:CompareFiles(cdn, false, package, function(names, size) r.changed = names or false r.size = size end)
+                end
+                function repair() files:CheckRepairFiles(function(names) r.broken = names end) end");
             LuaTable r = lua.GetTable("r");
+            lua.GetFunction("compare").Call(cdnPath);
+            TestKit.StepUntil(() => r["need"] != null && buildNeed != null);
+            Assert.Equal((true, "1.0.1", "False"), (r["need"], r["version"], buildNeed));
+
+            lua.GetFunction("records").Call();
             Assert.Equal(("hero|2|" + Md5(new byte[] { 7, 7 }) + "|1|1", false, null), (r["hero"], r["stored"], r["none"]));
 
             // Only hero differs in the packages up to BASIC ("extra" is in PACKAGE_2).
-            string[] changed = null;
-            long size = 0;
-            files.CompareFiles(cdnPath, false, (int)BundlePackageLocation.BASIC, (n, s) => { changed = n; size = s; });
-            TestKit.StepUntil(() => changed != null);
-            Assert.Equal(new[] { "hero" }, changed);
-            Assert.Equal(5, size);
+            lua.GetFunction("changed").Call(cdnPath, (int)BundlePackageLocation.BASIC);
+            TestKit.StepUntil(() => r["changed"] != null);
+            Assert.Equal(new[] { "hero" }, r["changed"]);
+            Assert.Equal(5L, Convert.ToInt64(r["size"]));
 
-            bool done = false;
-            float progress = 0;
-            files.DownloadFilesByBundleInfo(cdnPath, new[] { files.CDNBundlesInfo["hero"] }, p => progress = p, () => done = true);
-            TestKit.StepUntil(() => done);
+            lua.DoString(@"function download(cdn, hero)
+                files:DownloadFilesByBundleInfo(cdn, { hero }, function(p) r.progress = p end, function() r.done = true end)
+            end");
+            lua.GetFunction("download").Call(cdnPath, files.CDNBundlesInfo["hero"]);
+            TestKit.StepUntil(() => r["done"] != null);
             Assert.Equal(hero, File.ReadAllBytes(Path.Combine(storage, "hero.tarobundle")));
-            Assert.Equal(1f, progress);
+            Assert.Equal(1.0, Convert.ToDouble(r["progress"]));
             Assert.Contains("hero|5|" + Md5(hero) + "|2|1", Storage("files.txt"));
-            lua.DoString("Gear.GFileManager.GetInstance():UpdateStorageVersion('1.0.1')");
+            lua.DoString("files:UpdateStorageVersion('1.0.1')");
             Assert.Equal("1.0.1", Storage("BuildVersion.txt"));
             lua.GetFunction("records").Call();
-            Assert.Equal(true, lua.GetTable("r")["stored"]);
+            Assert.Equal(true, r["stored"]);
+
+            lua.GetFunction("repair").Call();
+            Assert.Empty((string[])r["broken"]);
+            File.WriteAllBytes(Path.Combine(storage, "hero.tarobundle"), new byte[] { 1, 2, 3, 4, 6 });
+            lua.GetFunction("repair").Call();
+            Assert.Equal(new[] { "hero" }, r["broken"]);
+
+            // An unreachable CDN reaches only the error function; the file list comes back as nil.
+            string closed = "http://127.0.0.1:" + TestKit.FreePort() + "/cdn/";
+            lua.DoString("r.need = nil r.changed = nil");
+            lua.GetFunction("compare").Call(closed);
+            lua.GetFunction("changed").Call(closed, 9);
+            TestKit.StepUntil(() => r["failed"] != null && r["changed"] != null);
+            Assert.Equal((false, null), (r["changed"], r["need"]));
         }
-
-        string[] broken = null;
-        files.CheckRepairFiles((n, s) => broken = n);
-        Assert.Empty(broken);
-        File.WriteAllBytes(Path.Combine(storage, "hero.tarobundle"), new byte[] { 1, 2, 3, 4, 6 });
-        files.CheckRepairFiles((n, s) => broken = n);
-        Assert.Equal(new[] { "hero" }, broken);
-
-        // An unreachable CDN reaches the error delegate; the file list comes back as null.
-        string closed = "http://127.0.0.1:" + TestKit.FreePort() + "/cdn/";
-        bool failed = false, listed = false;
-        files.CompareCDNVersion(closed, (n, v) => need = null, () => failed = true);
-        files.CompareFiles(closed, false, 9, (n, s) => listed = n == null);
-        TestKit.StepUntil(() => failed && listed);
-        Assert.NotNull(need);
     }
 
     [Fact]

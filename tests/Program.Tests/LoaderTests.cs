@@ -132,23 +132,27 @@ public class LoaderTests : ResTestBase
             l.OnLoadComplete += x => finished.Add(x.Name);
             loaders.Add(l);
         }
-        var progress = new List<float>();
-        bool complete = false;
         var queue = new GLoaderQueue();
-        queue.OnLoadProgress = p => progress.Add(p);
-        queue.OnLoadComplete = () => complete = true;
         using (LuaState lua = LuaTestState.Start())
         {
-            lua.DoString("function run(q, a, b, c) q.maxConnection = 2 q:AddLoader(a) q:AddLoader(b) q:AddLoader(c) q:Load() end");
+            lua.DoString(@"r = { complete = 0, progress = {} } function run(q, a, b, c)
+                q.maxConnection = 2
+                q.OnLoadComplete = function() r.complete = r.complete + 1 end
+                q.OnLoadProgress = function(p) table.insert(r.progress, p) end
+                q:AddLoader(a) q:AddLoader(b) q:AddLoader(c) q:Load()
+            end");
             lua.GetFunction("run").Call(queue, loaders[0], loaders[1], loaders[2]);
+            LuaTable r = lua.GetTable("r");
+            EngineLoop.Step(0.02f);
+            Assert.Equal(new[] { "q0", "q1" }, finished);
+            Assert.Equal(0L, System.Convert.ToInt64(r["complete"]));
+            EngineLoop.Step(0.02f);
+            EngineLoop.Step(0.02f);
+            Assert.Equal(new[] { "q0", "q1", "q2" }, finished);
+            Assert.Equal(1L, System.Convert.ToInt64(r["complete"]));
+            object[] progress = ((LuaTable)r["progress"]).ToArray();
+            Assert.Equal(1.0, System.Convert.ToDouble(progress[progress.Length - 1]));
         }
-        EngineLoop.Step(0.02f);
-        Assert.Equal(new[] { "q0", "q1" }, finished);
-        Assert.False(complete);
-        EngineLoop.Step(0.02f);
-        Assert.Equal(new[] { "q0", "q1", "q2" }, finished);
-        Assert.True(complete);
-        Assert.Equal(1f, progress.Last());
         Assert.Equal((3, 3, 1f), (queue.CurrentLoadedCount, queue.TotalLoadCount, queue.LoadRate));
     }
 }

@@ -11,6 +11,7 @@ public static class LuaTestState
     {
         LuaState L = new LuaState();
         L.Start();
+        DelegateFactory.Init();
         Bind(L);
         return L;
     }

@@ -47,20 +47,23 @@ public class PluginBindingsFromLuaTests
     {
         EngineLoop.Reset();
         var player = new GameObject("video").AddComponent<MediaPlayer>();
+        var texture = new Texture2D(4, 4);
         using (LuaState lua = LuaTestState.Start())
         {
             LuaTable result = Run(lua, @"
-                local mp, where = ...
+                local mp, where, tex = ...
                 local opened = mp:OpenVideoFromFile(where, 'intro.mp4', false)
                 result = { opened = opened, path = mp.m_VideoPath, state = mp.VideoOpened,
                            file = RenderHeads.Media.AVProVideo.MediaPlayer.GetFilePath('intro.mp4', where) }
+                mp:ExtractFrameAsync(tex, function(frame) result.frame = frame end)
                 mp:CloseVideo()
-                result.closed = not mp.VideoOpened", player, MediaPlayer.FileLocation.RelativeToStreamingAssetsFolder);
+                result.closed = not mp.VideoOpened", player, MediaPlayer.FileLocation.RelativeToStreamingAssetsFolder, texture);
             Assert.Equal(true, result["opened"]);
             Assert.Equal("intro.mp4", result["path"]);
             Assert.Equal(true, result["state"]);
             Assert.Equal(System.IO.Path.Combine(Application.streamingAssetsPath, "intro.mp4"), result["file"]);
             Assert.Equal(true, result["closed"]);
+            Assert.Same(texture, result["frame"]);
             Assert.False(player.m_AutoStart);
         }
     }

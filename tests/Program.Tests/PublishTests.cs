@@ -246,8 +246,11 @@ public class PublishTests : IDisposable
         {
             lua.DoString(@"
                 PCSdkTencent.pay('p1')
-                result = { id = tostring(PCSdkSteam.GetSteamId()), ok = PCSdkSteam.m_bInitialized, auth = PCSdkThunder.user_auth('g', 'u') }");
+                result = { id = tostring(PCSdkSteam.GetSteamId()), ok = PCSdkSteam.m_bInitialized, auth = PCSdkThunder.user_auth('g', 'u'), windows = 0 }
+                -- The user32 stand-in's one window (this process's) reaches the Lua function, which stops the search.
+                result.enum = PCSdkWan360.EnumWindows(function(hwnd, p) result.windows = result.windows + 1 result.p = p return false end, 77)");
             LuaTable result = lua.GetTable("result");
+            Assert.Equal((false, 1L, 77L), (result["enum"], Convert.ToInt64(result["windows"]), Convert.ToInt64(result["p"])));
             Assert.Equal("nil", result["id"]);
             Assert.Equal(false, result["ok"]);
             Assert.Equal(0L, Convert.ToInt64(result["auth"]));

@@ -5,8 +5,7 @@ using LuaInterface;
 using UnityEngine;
 using Xunit;
 
-// GRes from Lua as scripts call it (callbacks from C# until the delegate factory is in), the app
-// config, A7 and A8.
+// GRes from Lua as scripts call it, the app config, A7 and A8.
 public class ResManagerTests : ResTestBase
 {
     public ResManagerTests()
@@ -61,25 +60,32 @@ public class ResManagerTests : ResTestBase
     [Fact]
     public void AsyncLoadsCallBackOnALaterFrameAndErrorsReachOnError()
     {
-        Sprite sprite = null;
         GameObject prefab = null;
-        bool failed = false, errorCalled = false;
-        res.LoadSpriteAsync("ui/icon/hero", s => sprite = s);
         bool started = res.LoadPrefabAsync("ui/panel", p => prefab = p, true, null, null);
-        res.LoadAssetAsync("ui/gone", a => failed = true, true, null, () => errorCalled = true);
         Assert.False(res.LoadPrefabAsync("ui/none", null, true, null, () => { }));
         Assert.True(started);
-        Assert.Null(sprite);
-        TestKit.StepUntil(() => sprite != null && prefab != null && errorCalled);
-        Assert.Equal("panel(Clone)", prefab.name);
-        Assert.False(failed);
+        using (LuaState lua = LuaTestState.Start())
+        {
+            lua.DoString(@"r = {} function run()
+                local res = GResManager.GetInstance()
+                res:LoadSpriteAsync('ui/icon/hero', function(s) r.sprite = s end)
+                res:LoadAssetAsync('ui/gone', function(a) r.loaded = true end, true, nil, function() r.failed = true end)
+                r.early = r.sprite
+            end");
+            lua.GetFunction("run").Call();
+            LuaTable r = lua.GetTable("r");
+            Assert.Null(r["early"]);
+            TestKit.StepUntil(() => r["sprite"] != null && prefab != null && r["failed"] != null);
+            Assert.Equal("panel(Clone)", prefab.name);
+            Assert.Null(r["loaded"]);
 
-        // With the bundle open, a second async load still answers on a later frame.
-        Sprite again = null;
-        res.LoadSpriteAsync("ui/icon/hero", s => again = s);
-        Assert.Null(again);
-        TestKit.StepUntil(() => again != null);
-        Assert.Same(sprite, again);
+            // With the bundle open, a second async load still answers on a later frame.
+            Sprite again = null;
+            res.LoadSpriteAsync("ui/icon/hero", s => again = s);
+            Assert.Null(again);
+            TestKit.StepUntil(() => again != null);
+            Assert.Same(r["sprite"], again);
+        }
     }
 
     [Fact]
@@ -141,13 +147,13 @@ public class ResManagerTests : ResTestBase
                 object expected = v.ValueKind == JsonValueKind.String ? v.GetString() : v.ValueKind == JsonValueKind.Number ? (object)v.GetDouble() : v.GetBoolean();
                 Assert.Equal(expected.ToString(), Convert.ToString(got[i] is long l ? (double)l : got[i]));
             }
-        }
 
-        File.Delete(Path.Combine(streaming, "AppConfig.json"));
-        var bare = new GameObject("bare").AddComponent<GResManager>();
-        bool completed = false;
-        bare.InitAppConfigJSON(() => completed = true);
-        Assert.True(completed);
+            File.Delete(Path.Combine(streaming, "AppConfig.json"));
+            new GameObject("bare").AddComponent<GResManager>();
+            lua.DoString("r = {} GResManager.GetInstance():InitAppConfigJSON(function() r.completed = true end)");
+            Assert.Equal(true, lua.GetTable("r")["completed"]);
+        }
+        var bare = GResManager.GetInstance();
         Assert.Contains("AppConfig.json failed", log.ToString());
         Assert.Equal((false, "", 0UL, 1, 0), (bare.LaunchClickEnabled(), bare.PcPlatfrom(), bare.MajiaOffSet(), bare.DownLoadOnceCount(), bare.WriteFilesSize));
     }

@@ -149,17 +149,27 @@ public class UiInputTests : IDisposable
         new GameObject("Cube", typeof(BoxCollider)).transform.position = new Vector3(0f, 0f, 10f);
         var map = Ui("Map", null, 640, 360, 1280, 720, typeof(Image), typeof(MapClickDispatcher));
         Ui("Icon", map.transform, 0, 0, 50, 50, typeof(Image));
-        var reports = new List<string[]>();
-        map.GetComponent<MapClickDispatcher>().OnMapClickCallBack(names => reports.Add((string[])names.Clone()));
         EngineLoop.Step(0.02f);
+        using (LuaState lua = LuaTestState.Start())
+        {
+            lua.DoString(@"r = { clicks = 0, set = 0 } function listen(map)
+                map:OnMapClickCallBack(function(names) r.clicks = r.clicks + 1 r.names = names end)
+            end");
+            lua.GetFunction("listen").Call(map.GetComponent<MapClickDispatcher>());
+            LuaTable r = lua.GetTable("r");
 
-        Click(640, 360);
-        Drag(640, 360, 700);
-        Click(1000, 600);
+            Click(640, 360);
+            Assert.Equal(new[] { "Icon", "Map", "Cube", null }, ((string[])r["names"])[..4]);
+            Drag(640, 360, 700);
+            Assert.Equal(1L, Convert.ToInt64(r["clicks"]));
 
-        Assert.Equal(2, reports.Count);
-        Assert.Equal(new[] { "Icon", "Map", "Cube", null }, reports[0][..4]);
-        Assert.Equal(new[] { "Map", null }, reports[1][..2]);
+            // A function set on the field replaces the listener.
+            lua.DoString("function set(map) map.onRayCastResultsDelegate = function(names) r.set = r.set + 1 r.names = names end end");
+            lua.GetFunction("set").Call(map.GetComponent<MapClickDispatcher>());
+            Click(1000, 600);
+            Assert.Equal((1L, 1L), (Convert.ToInt64(r["clicks"]), Convert.ToInt64(r["set"])));
+            Assert.Equal(new[] { "Map", null }, ((string[])r["names"])[..2]);
+        }
     }
 
     [Fact]
