@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.ParticleSystem (a renderer: plain; nothing is simulated), with its trail
-// module and the curve and gradient values the module holds.
+// module and the curve and gradient values the module holds; its main and emission modules.
 namespace UnityEngine
 {
     public sealed class ParticleSystem : Component
@@ -28,6 +28,14 @@ namespace UnityEngine
             public float shadowBias { get; set; }
             public bool splitSubEmitterRibbons { get; set; }
             public bool attachRibbonsToTransform { get; set; }
+        }
+
+        public struct MainModule
+        {
+        }
+
+        public struct EmissionModule
+        {
         }
 
         /// <summary>A value of a module that may vary over time.</summary>

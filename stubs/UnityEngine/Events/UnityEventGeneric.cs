@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Events.UnityEvent<T0>: listeners taking one argument, called in the
 // order they were added. A listener added or removed during Invoke takes effect from the next Invoke.
+// UnityEvent<T0, T1> and UnityEvent<T0, T1, T2>: only the types.
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
@@ -22,5 +23,13 @@ namespace UnityEngine.Events
         {
             foreach (var call in calls.ToArray()) call(arg0);
         }
+    }
+
+    public abstract class UnityEvent<T0, T1> : UnityEventBase
+    {
+    }
+
+    public abstract class UnityEvent<T0, T1, T2> : UnityEventBase
+    {
     }
 }

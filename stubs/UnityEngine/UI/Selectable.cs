@@ -6,6 +6,10 @@ namespace UnityEngine.UI
 {
     public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler
     {
+        public enum Transition
+        {
+        }
+
         protected bool isPointerInside { get; set; }
         protected bool isPointerDown { get; set; }
 

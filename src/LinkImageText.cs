@@ -1,0 +1,8 @@
+using UnityEngine.Events;
+
+public class LinkImageText
+{
+    public class HrefClickEvent : UnityEvent<string>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LuaFramework
+{
+    public class AppConst
+    {
+    }
+}

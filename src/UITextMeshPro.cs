@@ -1,0 +1,8 @@
+using UnityEngine.Events;
+
+public class UITextMeshPro
+{
+    public class LinkClickEvent : UnityEvent<string>
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.AI.NavMeshPath: a path found on the navigation mesh.
+namespace UnityEngine.AI
+{
+    public class NavMeshPath
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.AnimationCullingType: when a legacy Animation stops animating out of
+// view.
+namespace UnityEngine
+{
+    public enum AnimationCullingType
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.NetworkReachability: how the device reaches the network.
+namespace UnityEngine
+{
+    public enum NetworkReachability
+    {
+    }
+}

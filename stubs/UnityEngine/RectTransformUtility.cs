@@ -1,0 +1,8 @@
+// Stand-in for UnityEngine.RectTransformUtility: conversions between screen points and rect
+// transforms.
+namespace UnityEngine
+{
+    public class RectTransformUtility
+    {
+    }
+}

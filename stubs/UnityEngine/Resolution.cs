@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.Resolution: a screen resolution.
+namespace UnityEngine
+{
+    public struct Resolution
+    {
+    }
+}

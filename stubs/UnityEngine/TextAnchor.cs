@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.TextAnchor: where text is anchored in its rectangle.
+namespace UnityEngine
+{
+    public enum TextAnchor
+    {
+    }
+}

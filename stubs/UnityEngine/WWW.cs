@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.WWW: the legacy web request.
+namespace UnityEngine
+{
+    public class WWW : CustomYieldInstruction
+    {
+    }
+}
