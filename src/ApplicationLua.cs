@@ -4,8 +4,8 @@ using LuaInterface;
 using UnityEngine;
 
 /// <summary>
-/// Starts the main Lua state: the search path under the data path, then the entry script and its
-/// entry function.
+/// Starts the main Lua state: the delegate factories and every binding, the search path under the
+/// data path, then the entry script and its entry function.
 /// </summary>
 public class ApplicationLua
 {
@@ -19,6 +19,7 @@ public class ApplicationLua
         LuaState lua = new LuaState();
         lua.Start();
         DelegateFactory.Init();
+        LuaBinder.Bind(lua);
         lua.AddSearchPath(Application.dataPath + "/Lua");
         luaManager = new LuaManager(lua);
 

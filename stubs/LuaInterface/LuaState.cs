@@ -137,6 +137,7 @@ return {ERR, wrap, newclass, regvar, bindthis, get, traceback, cache, classes, a
         internal readonly KLua lua;
         int helpers;
         int stackDepth;
+        int preModules;
         readonly List<string> searchPaths = new List<string>();
 
         // C# objects handed to Lua: a userdata holds the slot number of its object.
@@ -387,6 +388,36 @@ return {ERR, wrap, newclass, regvar, bindthis, get, traceback, cache, classes, a
             EndModule();
         }
 
+        /// <summary>Opens the module of a namespace such as "UnityEngine" from the global table,
+        /// for a preload loader to register its type in.</summary>
+        public void BeginPreModule(string name)
+        {
+            BeginModule(null);
+            preModules = 1;
+            foreach (string part in name.Split('.'))
+            {
+                BeginModule(part);
+                preModules++;
+            }
+        }
+
+        /// <summary>What EndPreModule needs to find t's binding again.</summary>
+        public int GetMetaReference(Type t)
+        {
+            return TypeId(t);
+        }
+
+        /// <summary>Closes the modules BeginPreModule opened and leaves the binding of reference on
+        /// the stack, the loader's one result.</summary>
+        public void EndPreModule(IntPtr L, int reference)
+        {
+            for (; preModules > 0; preModules--) EndModule();
+            KLua l = Lua(L);
+            PushHelper(l, H.Classes);
+            l.RawGetInteger(-1, reference);
+            l.Remove(-2);
+        }
+
         void NewClass(KLua l, int? id, int[] chain)
         {
             PushHelper(l, H.NewClass);
@@ -525,7 +556,7 @@ return {ERR, wrap, newclass, regvar, bindthis, get, traceback, cache, classes, a
             return states.TryGetValue(L, out s) ? s.lua : KLua.FromIntPtr(L);
         }
 
-        internal static LuaState Get(IntPtr L)
+        public static LuaState Get(IntPtr L)
         {
             LuaState s;
             if (states.TryGetValue(L, out s)) return s;

@@ -97,7 +97,6 @@ public class UiInputTests : IDisposable
         new GameObject("ApplicationKernel").AddComponent<ApplicationKernel>();
         EngineLoop.Step(0.02f);
         LuaState lua = LuaHelper.GetLuaManager().GetMainLuaState();
-        LuaTestState.Bind(lua);
         var scroll = Ui("ScrollView", null, 640, 360, 1000, 400);
         dynamic show = scroll.AddComponent(showType);
         show.m_ScrollView = scroll.transform;

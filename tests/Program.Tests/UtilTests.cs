@@ -98,7 +98,6 @@ public class UtilTests : IDisposable
         new GameObject("ApplicationKernel").AddComponent<ApplicationKernel>();
         EngineLoop.Step(0.1f);
         lua = LuaHelper.GetLuaManager().GetMainLuaState();
-        LuaTestState.Bind(lua);
 
         var got = Run(@"
             Util.Call('Game', 'Add', 2, 3)
