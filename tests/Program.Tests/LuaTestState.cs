@@ -10,7 +10,6 @@ public static class LuaTestState
     {
         LuaState L = new LuaState();
         L.Start();
-        DelegateFactory.Init();
         Bind(L);
         return L;
     }
