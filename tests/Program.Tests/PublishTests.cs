@@ -26,13 +26,17 @@ public class PublishTests : IDisposable
     const string LoginScript = @"
         Platform = { calls = {} }
         function Platform.OnInitSuccess() table.insert(Platform.calls, 'init') print('lua: init') end
-        function Platform.OnLoginSuccess(data) table.insert(Platform.calls, 'login ' .. data) print('lua: login ' .. data) end
+        function Platform.OnLoginSuccess(data) table.insert(Platform.calls, 'login ' .. data) print('lua: login ' .. data)
+            --pay
+        end
         function Platform.OnChargeEventCall(result) table.insert(Platform.calls, 'charge ' .. result) end
         function Main() end";
 
     readonly string dataPath = Path.Combine(Path.GetTempPath(), "publish-" + Guid.NewGuid().ToString("N"));
     readonly TextWriter console = Console.Out;
     readonly StringWriter log = new StringWriter();
+    // What the login script does once logged in (the game's pay calls).
+    string pay = "";
 
     public void Dispose()
     {
@@ -56,7 +60,7 @@ public class PublishTests : IDisposable
         JsonNode json = JsonNode.Parse(File.ReadAllText(config));
         json["PcPlatfrom"] = platform;
         File.WriteAllText(config, json.ToJsonString());
-        File.WriteAllText(Path.Combine(dataPath, "Lua", "Main.lua"), LoginScript);
+        File.WriteAllText(Path.Combine(dataPath, "Lua", "Main.lua"), LoginScript.Replace("--pay", pay));
     }
 
     /// <summary>Runs the example with the platform, the launcher's variables and arguments; its output.</summary>
@@ -109,6 +113,26 @@ public class PublishTests : IDisposable
         string two = Run("PCSdkShunwang", Env(), "tok", "2");
         Assert.Contains("lua: init", two);
         Assert.DoesNotContain("lua: login", two);
+    }
+
+    [Fact]
+    public void PayCallsFromLuaReachTheLaunchersAndAnswerUnpaid()
+    {
+        pay = "PCSdkWan360.recharge('7', 'k', '6', 'r1', 'p1', 'x', 'pk') PCSdkWan360.anyRecharge('7', 'k', '6')";
+        string wan360 = Run("PCSdkWan360", Env("STUB_360_PARAMS", "uid=7&time=100&sign=ab&skey=k"), "2");
+        Assert.Contains("360GameEngine: BShowMiniPayWndSales_f userid=7 skey=k amount=6", wan360);
+        Assert.Contains("rid=r1 pid=p1 extscp=x paykey=pk; pay window closed: not paid", wan360);
+        Assert.Contains("360GameEngine: BShowIapPayWnd_f userid=7 skey=k amount=6", wan360);
+
+        pay = "print('lua: paid ' .. PCSdkWan360Cloud.recharge('http://127.0.0.1/pay'))";
+        string cloud = Run("PCSdkWan360Cloud", Env("STUB_360CLOUD_TOKEN", "tok"), "2");
+        Assert.Contains("360GameCloudSdk: GoPayUrl http://127.0.0.1/pay", cloud);
+        Assert.Contains("lua: paid 0", cloud);
+
+        pay = "PCSdkThunder.open_payurl('http://127.0.0.1/pay', 'u') print('lua: auth ' .. PCSdkThunder.user_auth('g', 'u'))";
+        string thunder = Run("PCSdkThunder", Env("STUB_XL_AUTH", "3"), "authKey=a", "userId=u", "ext=e", "xlData=x", "2");
+        Assert.Contains("XLGameLauncher: XL_OpenPayUrl url=http://127.0.0.1/pay uid=u", thunder);
+        Assert.Contains("lua: auth 3", thunder);
     }
 
     [Fact]
@@ -176,13 +200,26 @@ public class PublishTests : IDisposable
         });
         server.Start();
 
-        string output = Run("PCSdkTencent", Env(), "port" + port, "id=abc", "key=k", "pfkey=pf", "30");
+        // The game pays once the hall's socket is open: some frames after the login (each file
+        // request answers on a later frame).
+        pay = @"local frames = 0
+            local function later()
+                frames = frames + 1
+                if frames < 15 then
+                    Gear.GWebManager.GetInstance():RequestTextAsync('file://' .. LuaFramework.Util.AppContentPath() .. '/AppConfig.json', later)
+                else
+                    PCSdkTencent.pay('p1')
+                end
+            end
+            later()";
+        string output = Run("PCSdkTencent", Env(), "port" + port, "id=abc", "key=k", "pfkey=pf", "40");
         Assert.True(server.Join(10000));
         hall.Stop();
         Assert.Contains("lua: login abc,k,pf\n", output);
-        Assert.Equal(new[] { "/websocket/abc", "{'cmd':'game_exit'}", "closed" }, heard);
+        Assert.Equal(new[] { "/websocket/abc", "{ \"cmd\":\"pay\", \"param\":\"p1\"}", "{'cmd':'game_exit'}", "closed" }, heard);
 
         // Without the launcher's port and openid init is withheld and nobody logs in.
+        pay = "";
         string alone = Run("PCSdkTencent", Env(), "id=abc", "2");
         Assert.DoesNotContain("lua:", alone);
     }
