@@ -130,15 +130,21 @@ public class UiInputTests : IDisposable
     {
         var button = Ui("Over", null, 100, 100, 50, 50, typeof(Image), typeof(OverButton)).GetComponent<OverButton>();
         Ui("Label", button.transform, 20, 0, 20, 20, typeof(Text));
-        var log = new List<string>();
-        button.onMouseOver.AddListener(() => log.Add("over"));
-        button.onMouseOut.AddListener(() => log.Add("out"));
+        using (LuaState lua = LuaTestState.Start())
+        {
+            lua.DoString(@"log = {}
+                function listen(button)
+                    button.onMouseOver:AddListener(function() log[#log + 1] = 'over' end)
+                    button.onMouseOut:AddListener(function() log[#log + 1] = 'out' end)
+                end");
+            lua.GetFunction("listen").Call(button);
 
-        Pointer(100, 100, false);
-        Pointer(120, 100, false);
-        Pointer(300, 300, false);
+            Pointer(100, 100, false);
+            Pointer(120, 100, false);
+            Pointer(300, 300, false);
 
-        Assert.Equal(new[] { "over", "out" }, log);
+            Assert.Equal(new object[] { "over", "out" }, lua.GetTable("log").ToArray());
+        }
     }
 
     [Fact]
@@ -217,24 +223,34 @@ public class UiInputTests : IDisposable
     public void LongPressFiresTheLongClickEventsWithTheHeldTime()
     {
         var button = Ui("Long", null, 100, 100, 50, 50, typeof(Image), typeof(SpecialLongClickButton)).GetComponent<SpecialLongClickButton>();
-        var log = new List<string>();
-        button.OnClickDown.AddListener(() => log.Add("down"));
-        button.OnLongClickDown.AddListener(() => log.Add("long"));
-        button.OnLongClickExit.AddListener(() => log.Add("exit"));
-        button.OnImmediateClickUp.AddListener(held => log.Add("up " + held.ToString("F2")));
-        button.OnLongClickUp.AddListener(held => log.Add("long up " + held.ToString("F2")));
-        button.onClick.AddListener(() => log.Add("click"));
+        int clicks = 0;
+        button.onClick.AddListener(() => clicks++);
+        using (LuaState lua = LuaTestState.Start())
+        {
+            // The scripts listen through the events' UnityEvent and UnityEvent<float> bases.
+            lua.DoString(@"log = {}
+                function listen(button)
+                    local function add(text) return function(held) log[#log + 1] = held and string.format('%s %.2f', text, held) or text end end
+                    button.OnClickDown:AddListener(add('down'))
+                    button.OnLongClickDown:AddListener(add('long'))
+                    button.OnLongClickExit:AddListener(add('exit'))
+                    button.OnImmediateClickUp:AddListener(add('up'))
+                    button.OnLongClickUp:AddListener(add('long up'))
+                end");
+            lua.GetFunction("listen").Call(button);
 
-        Click(100, 100);
-        Pointer(100, 100, true);
-        Pointer(100, 100, true, 0.3f);
-        Pointer(100, 100, true, 0.3f);
-        Pointer(100, 100, false);
-        Pointer(100, 100, true);
-        Pointer(100, 100, true, 0.6f);
-        Pointer(300, 300, true);
-        Pointer(300, 300, false);
+            Click(100, 100);
+            Pointer(100, 100, true);
+            Pointer(100, 100, true, 0.3f);
+            Pointer(100, 100, true, 0.3f);
+            Pointer(100, 100, false);
+            Pointer(100, 100, true);
+            Pointer(100, 100, true, 0.6f);
+            Pointer(300, 300, true);
+            Pointer(300, 300, false);
 
-        Assert.Equal(new[] { "down", "up 0.02", "click", "down", "long", "long up 0.62", "down", "long", "exit" }, log);
+            Assert.Equal(new object[] { "down", "up 0.02", "down", "long", "long up 0.62", "down", "long", "exit" }, lua.GetTable("log").ToArray());
+            Assert.Equal(1, clicks);
+        }
     }
 }

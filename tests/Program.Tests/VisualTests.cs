@@ -140,10 +140,8 @@ public class VisualTests : IDisposable
         text.font = new Font("stand-in");
         text.fontSize = 20;
         var label = go.GetComponent<RichLabel>();
-        string clicked = null;
-        label.OnHrefClick.AddListener(href => clicked = href);
-
-        var r = Lua(@"local label = ... label.text = 'Go <a href=shop_1>[ff0000]shop[-]</a> now <img=coin>'
+        var r = Lua(@"local label = ... label.OnHrefClick:AddListener(function(href) clicked = href end)
+            label.text = 'Go <a href=shop_1>[ff0000]shop[-]</a> now <img=coin>'
             return label.TextWidth, label.TextHeight, label:GetPreferredHeight(label.text, 60), label:GetPreferredHeight(label.text), label:GetPreferredWidth('[00ff00]ab[-]\ncde')", label);
         Assert.Equal(new object[] { 140.0, 20.0, 60.0, 20.0, 30.0 }, r);
         Assert.Equal("Go\u00A0<color=#ff0000>shop</color>\u00A0now\u00A0\u3000", text.text);
@@ -157,7 +155,7 @@ public class VisualTests : IDisposable
             EngineLoop.Step(0.02f);
             Device.mouseButtons[0] = false;
             EngineLoop.Step(0.02f);
-            Assert.Equal(x == 350f ? "shop_1" : null, clicked);
+            Assert.Equal(x == 350f ? "shop_1" : null, Lua("return clicked")[0]);
         }
     }
 
