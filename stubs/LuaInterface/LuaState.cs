@@ -25,7 +25,7 @@ namespace LuaInterface
         const string Bootstrap = @"
 local gc, tostr = ...
 local ERR = {}
-local rawget, rawset, rawequal, error, select, setmetatable, tostring = rawget, rawset, rawequal, error, select, setmetatable, tostring
+local rawget, rawset, rawequal, error, select, setmetatable, tostring, type = rawget, rawset, rawequal, error, select, setmetatable, tostring, type
 local classes, anon, chains, gets, sets = {}, {}, {}, {}, {}
 local cache = setmetatable({}, {__mode = 'v'})
 
@@ -67,8 +67,13 @@ local function setter(cls, key)
 		end
 	end
 end
+-- A number key goes to the binding's .geti, if any (an array's elements).
 local function index(cls)
 	return function(obj, key)
+		if type(key) == 'number' then
+			local geti = lookup(cls, '.geti')
+			if geti then return geti(obj, key) end
+		end
 		local v, g = lookup(cls, key)
 		if g then
 			local r, msg = g(obj)
@@ -159,7 +164,8 @@ return {ERR, wrap, newclass, regvar, bindthis, get, traceback, cache, classes, a
             states[lua.Handle] = this;
         }
 
-        /// <summary>Sets up the runtime's Lua half; call once before registering or running code.</summary>
+        /// <summary>Sets up the runtime's Lua half and binds System.Array; call once before registering
+        /// or running code.</summary>
         public void Start()
         {
             Load(lua, Bootstrap, "LuaInterface");
@@ -168,6 +174,11 @@ return {ERR, wrap, newclass, regvar, bindthis, get, traceback, cache, classes, a
             Call(lua, 2, 1);
             helpers = lua.Ref(LuaRegistry.Index);
             current = this;
+            BeginModule(null);
+            BeginModule("System");
+            System_ArrayWrap.Register(this);
+            EndModule();
+            EndModule();
         }
 
         public void Dispose()

@@ -11,6 +11,7 @@
 // - Any other object is a userdata whose metatable is its type's binding: the same object is the
 //   same userdata; a struct is a copy each time (SetBack overwrites it); a destroyed engine object
 //   is nil.
+// - An array is such a userdata, bound as System.Array: arr.Length, arr[i] from 0, arr:ToTable().
 // - A Lua table or function reaching C# is a LuaTable or LuaFunction, one per Lua value.
 using System;
 using System.Text;

@@ -158,13 +158,13 @@ public class UiInputTests : IDisposable
         using (LuaState lua = LuaTestState.Start())
         {
             lua.DoString(@"r = { clicks = 0, set = 0 } function listen(map)
-                map:OnMapClickCallBack(function(names) r.clicks = r.clicks + 1 r.names = names end)
+                map:OnMapClickCallBack(function(names) r.clicks = r.clicks + 1 r.read = { names.Length, names[0], names[3] == nil, table.concat(names:ToTable(), ',', 1, 3) } end)
             end");
             lua.GetFunction("listen").Call(map.GetComponent<MapClickDispatcher>());
             LuaTable r = lua.GetTable("r");
 
             Click(640, 360);
-            Assert.Equal(new[] { "Icon", "Map", "Cube", null }, ((string[])r["names"])[..4]);
+            Assert.Equal(new object[] { 10.0, "Icon", true, "Icon,Map,Cube" }, ((LuaTable)r["read"]).ToArray());
             Drag(640, 360, 700);
             Assert.Equal(1L, Convert.ToInt64(r["clicks"]));
 
