@@ -81,7 +81,7 @@ public class CSGlobalWrap
 		try
 		{
 			// The new value is read from slot 2 because slot 1 holds the table or instance being
-			// indexed; passing nil there raises a type error rather than clearing the field.
+			// indexed; passing nil there clears the field, another type raises a type error.
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)ToLua.CheckObject(L, 2, typeof(UnityEngine.GameObject));
 			CSGlobal.faceCamera = arg0;
 			return 0;

@@ -87,8 +87,8 @@ public static void Register(LuaState L)
         int result;
 		try
         {
-            // Both the receiver and the other record must be GFileBundleInfo instances; nil or
-            // another type raises before Update runs.
+            // Both the receiver and the other record must be GFileBundleInfo instances; another
+            // type raises before Update runs; nil gets through as null.
             ToLua.CheckArgsCount(L, 2);
             Gear.GFileBundleInfo gFileBundleInfo = (Gear.GFileBundleInfo)ToLua.CheckObject<Gear.GFileBundleInfo>(L, 1);
             Gear.GFileBundleInfo other = (Gear.GFileBundleInfo)ToLua.CheckObject<Gear.GFileBundleInfo>(L, 2);

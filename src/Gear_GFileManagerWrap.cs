@@ -144,8 +144,8 @@ public class Gear_GFileManagerWrap
 			// arguments", and the call must use a colon:
 			// obj:GetBundlesInfoConfigStreamingAssetsPath().
 			ToLua.CheckArgsCount(L, 1);
-			// CheckObject raises a Lua error if slot 1 is nil or not a GFileManager, so obj is
-			// non-null past this line.
+			// CheckObject raises a Lua error if slot 1 is not a GFileManager; a nil slot 1 gets
+			// through as null, and the call below then ends in a Lua error.
 			Gear.GFileManager obj = (Gear.GFileManager)ToLua.CheckObject<Gear.GFileManager>(L, 1);
 			string o = obj.GetBundlesInfoConfigStreamingAssetsPath();
 			LuaDLL.lua_pushstring(L, o);

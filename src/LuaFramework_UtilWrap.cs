@@ -276,8 +276,7 @@ public class LuaFramework_UtilWrap
 			int count = LuaInterface.LuaDLL.lua_gettop(L);
 
 			// With two arguments the third parameter is passed as null. With three, that third
-			// argument must be a Transform, so passing nil in its place fails the check instead of
-			// meaning null.
+			// argument must be a Transform, or nil, which means null too.
 			if (count == 2)
 			{
 				UnityEngine.Transform arg0 = (UnityEngine.Transform)LuaInterface.ToLua.CheckObject<UnityEngine.Transform>(L, 1);

@@ -33,13 +33,14 @@ namespace LuaInterface
                 throw new LuaException(string.Format("no overload for method takes '{0}' arguments (expected {1})", n, count));
         }
 
-        /// <summary>The value at pos as a t: nil or a value of another type raises an error, and
-        /// so does a plain number where an enum is wanted.</summary>
+        /// <summary>The value at pos as a t, nil as null (a nil self fails in the call made on it);
+        /// a value of another type raises an error, and so do a plain number where an enum is
+        /// wanted and nil where a struct is.</summary>
         public static object CheckObject(IntPtr L, int pos, Type t)
         {
             KLua l = LuaState.Lua(L);
             object value;
-            if (l.IsNoneOrNil(pos) || !TryGet(l, pos, t, out value)) throw ArgError(l, pos, t.Name);
+            if (!TryGet(l, pos, t, out value)) throw ArgError(l, pos, t.Name);
             return value;
         }
 

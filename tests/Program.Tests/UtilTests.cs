@@ -112,17 +112,8 @@ public class UtilTests : IDisposable
     }
 
     [Fact]
-    public void AnExplicitNilExceptOrAnUnconvertibleValueIsALuaError()
+    public void AnUnconvertibleValueIsALuaError()
     {
-        var root = new GameObject("root");
-        Node("a", root);
-
-        var got = Run(@"
-            add(pcall(Util.SetChildrenActive, a, false, nil))
-            add(pcall(Util.Int, {}))", root.transform);
-
-        Assert.Equal(false, got[0]);
-        Assert.Equal(false, got[2]);
-        Assert.True(root.transform.GetChild(0).gameObject.activeSelf);
+        Assert.Equal(false, Run("add(pcall(Util.Int, {}))")[0]);
     }
 }

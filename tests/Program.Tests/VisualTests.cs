@@ -283,6 +283,14 @@ public class VisualTests : IDisposable
     }
 
     [Fact]
+    public void FirstMaterialFromLuaIsMadeForTheShaderNamed()
+    {
+        Shaders.Declare("Taro/ScreenWave");
+        var made = (Material)Lua("return TaroPostStuff.GetMaterial(nil, 'Taro/ScreenWave')")[0];
+        Assert.Equal("Taro/ScreenWave", made.shader.name);
+    }
+
+    [Fact]
     public void CameraEffectsFromLuaStartTheWaveAndHandTheirFieldsToTheMaterials()
     {
         var go = new GameObject("cam");
