@@ -69,6 +69,26 @@ public class PluginBindingsFromLuaTests
     }
 
     [Fact]
+    public void LuaListenerOnTheMediaPlayersEventsRunsUntilItIsRemoved()
+    {
+        EngineLoop.Reset();
+        var player = new GameObject("video").AddComponent<MediaPlayer>();
+        using (LuaState lua = LuaTestState.Start())
+        {
+            LuaTable result = Run(lua, @"
+                local mp = ...
+                result = { calls = 0 }
+                function onEvent(p, kind, code) result.calls = result.calls + 1 result.player = p end
+                mp.Events:AddListener(onEvent)", player);
+            player.Events.Invoke(player, default, default);
+            lua.DoString("result.player.Events:RemoveListener(onEvent)");
+            player.Events.Invoke(player, default, default);
+            Assert.Equal(1.0, result["calls"]);
+            Assert.Same(player, result["player"]);
+        }
+    }
+
+    [Fact]
     public void PostProcessProfilesAndVolumes()
     {
         EngineLoop.Reset();
