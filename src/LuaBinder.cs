@@ -55,6 +55,7 @@ public static partial class LuaBinder
 		JProxyWrap.Register(L);
 		IosProxyWrap.Register(L);
 		PCSdkWan360Wrap.Register(L);
+		PCSdkBtwfWrap.Register(L);
 		PCSdkShunwangWrap.Register(L);
 		PCSdkFlashWrap.Register(L);
 		PCSdkWanwfWrap.Register(L);
@@ -133,6 +134,7 @@ public static partial class LuaBinder
 		// These closed generic types get flattened names and live under
 		// System.Collections.Generic, reached through three nested modules.
 		System_Collections_Generic_Dictionary_string_UnityEngine_Playables_PlayableBindingWrap.Register(L);
+		System_Collections_Generic_Dictionary_string_UnityEngine_SpriteWrap.Register(L);
 		System_Collections_Generic_KeyValuePair_string_UnityEngine_Playables_PlayableBindingWrap.Register(L);
 		L.EndModule();
 

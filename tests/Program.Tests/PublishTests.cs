@@ -124,6 +124,11 @@ public class PublishTests : IDisposable
         Assert.Contains("rid=r1 pid=p1 extscp=x paykey=pk; pay window closed: not paid", wan360);
         Assert.Contains("360GameEngine: BShowIapPayWnd_f userid=7 skey=k amount=6", wan360);
 
+        pay = "PCSdkBtwf.recharge('7', 'k', '6', 'r1', 'p1', 'x', 'pk')";
+        string btwf = Run("PCSdkBtwf", Env("STUB_360_PARAMS", "uid=7&time=100&sign=ab&skey=k"), "2");
+        Assert.Contains("360GameEngine: BShowMiniPayWnd_f userid=7 skey=k amount=6", btwf);
+        Assert.Contains("rid=r1 pid=p1 extscp=x paykey=pk; pay window closed: not paid", btwf);
+
         pay = "print('lua: paid ' .. PCSdkWan360Cloud.recharge('http://127.0.0.1/pay'))";
         string cloud = Run("PCSdkWan360Cloud", Env("STUB_360CLOUD_TOKEN", "tok"), "2");
         Assert.Contains("360GameCloudSdk: GoPayUrl http://127.0.0.1/pay", cloud);

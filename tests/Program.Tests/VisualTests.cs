@@ -209,21 +209,22 @@ public class VisualTests : IDisposable
         var hudCam = new GameObject("hud").AddComponent<Camera>();
         var tex = new Texture2D(64, 64);
         var font = new Font("stand-in");
-        var r = Lua(@"local owner, cam, hudCam, tex, font = ...
+        var fg = Sprite.Create(tex, new Rect(0, 32, 64, 32), new Vector2(0.5f, 0.5f));
+        var r = Lua(@"local owner, cam, hudCam, tex, font, fg = ...
             hud = HUDBaseMesh.New(owner, cam, hudCam, 'hud')
             hud:AddMeshRenderer(tex, 1)
             hud:AddMeshRenderer(font, 0)
+            hud.allSprite:Add('blood_fg', fg)
             blood = hud:GetBloodTemporary()
+            blood.value = 0.5
             hud:AppendContent(blood)
             name = hud:GetTextTemporary()
+            name.text = 'HP'
+            name.position = { x = 0, y = 0, z = 5 }
             hud:AppendContent(name)
-            return hud, blood, name", owner, cam, hudCam, tex, font);
+            hud:SortContentList() hud:Update()
+            return hud, blood, name", owner, cam, hudCam, tex, font, fg);
         var hud = (HUDBaseMesh)r[0];
-        ((HUDTextContent)r[2]).text = "HP";
-        ((HUDTextContent)r[2]).position = new Vector3(0, 0, 5);
-        hud.allSprite["blood_fg"] = Sprite.Create(tex, new Rect(0, 32, 64, 32), new Vector2(0.5f, 0.5f));
-        ((HUDBloodContent)r[1]).value = 0.5f;
-        Lua("hud:SortContentList() hud:Update()");
         var sprites = owner.transform.Find("hud/sprite").GetComponent<MeshFilter>().mesh;
         var glyphs = owner.transform.Find("hud/text").GetComponent<MeshFilter>().mesh;
         Assert.Equal(new object[] { r[2], r[1] }, hud.contentList.ToArray());
@@ -235,10 +236,8 @@ public class VisualTests : IDisposable
         Assert.Equal(new Vector2(1, 1), sprites.uv[6]);
         Assert.Equal(new[] { 4, 5, 6, 4, 6, 7 }, sprites.triangles.Skip(6).ToArray());
 
-        ((HUDTextContent)r[2]).position = new Vector3(0, 0, -20);
-        var again = Lua("hud:ReleaseTemporary(blood) hud:Update() local b = hud:GetBloodTemporary() return rawequal(b, blood), b.value");
-        Assert.Equal(true, again[0]);
-        Assert.Equal(1f, ((HUDBloodContent)r[1]).value);
+        var again = Lua("name.position = { x = 0, y = 0, z = -20 } hud:ReleaseTemporary(blood) hud:Update() local b = hud:GetBloodTemporary() return rawequal(b, blood), b.value");
+        Assert.Equal(new object[] { true, 1.0 }, again);
         Assert.Single(hud.contentList);
         Assert.Equal(0, sprites.vertexCount);
         Assert.Equal(0, glyphs.vertexCount);
@@ -257,7 +256,7 @@ public class VisualTests : IDisposable
         var image = Ui("Tex", Ui("Model", window.transform, 0, 0, 10, 10).transform, 0, 0, 10, 10, typeof(RawImage)).GetComponent<RawImage>();
         var vo = new UIDrawModelPanelVO();
         vo.modelDatas.Add(new UIDrawModelData { modelId = 1, index = 0 });
-        vo.modelDatas.Add(new UIDrawModelData { modelId = 1, index = 2, position = new Vector3(1, 0, 0) });
+        vo.modelDatas.Add(new UIDrawModelData { modelId = 1, index = 2, position = new Vector3(1, 0, 0), scale = new Vector3(2, 2, 2) });
 
         var r = Lua(@"local vo, panel, window = ...
             vo.panelGameObject = panel vo.textureNodePath = 'Model/Tex' vo.defaultTextureSize = 256
@@ -265,12 +264,9 @@ public class VisualTests : IDisposable
             vo:ShowPanel(window)
             local first = vo.textureNodeGameObject
             vo:ChangeTextureSize(300, 200)
-            return first, vo:GetModelData(1, 2), vo:GetModelData(9, 9), vo:GetPath(), vo:IsShowScene()", vo, panel, window.transform);
-        Assert.Same(image.gameObject, r[0]);
-        Assert.Same(vo.modelDatas[1], r[1]);
-        Assert.Null(r[2]);
-        Assert.Equal("UI/Model/RolePanel", r[3]);
-        Assert.Equal(false, r[4]);
+            local data = vo:GetModelData(1, 2)
+            return first, data.position.x, data.scale.y, vo:GetModelData(9, 9), vo:GetPath(), vo:IsShowScene()", vo, panel, window.transform);
+        Assert.Equal(new object[] { image.gameObject, 1.0, 2.0, null, "UI/Model/RolePanel", false }, r);
         Assert.Equal((300, 200), (cam.targetTexture.width, cam.targetTexture.height));
         Assert.Same(cam.targetTexture, image.texture);
         Assert.Equal(new Vector2(300, 200), image.rectTransform.sizeDelta);
