@@ -72,7 +72,7 @@ public class EnhancelScrollView : MonoBehaviour
 
     public void OnBtnLeftClick()
     {
-        curOffset = MathF.Round(curOffset / dFactor) * dFactor;
+        curOffset = Mathf.Round(curOffset / dFactor) * dFactor;
         UpdateItems(true);
     }
 
@@ -90,7 +90,7 @@ public class EnhancelScrollView : MonoBehaviour
         for (int i = 0; i < scrollViewItems.Count; i++)
         {
             float t = 0.5f + i * dFactor + curOffset;
-            t -= MathF.Floor(t);
+            t -= Mathf.Floor(t);
             float x = (positionCurve.Evaluate(t) - 0.5f) * width;
             float scale = scaleCurve.Evaluate(t);
             if (tween)
@@ -101,7 +101,7 @@ public class EnhancelScrollView : MonoBehaviour
             {
                 scrollViewItems[i].UpdateScrollViewItems(x, yPositionValue, scale);
             }
-            scrollViewItems[i].SetSelectColor(MathF.Abs(t - 0.5f) < dFactor * 0.5f);
+            scrollViewItems[i].SetSelectColor(Mathf.Abs(t - 0.5f) < dFactor * 0.5f);
         }
     }
 }

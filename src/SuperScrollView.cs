@@ -70,7 +70,7 @@ public class SuperScrollView : MonoBehaviour
 
     public void OnEndDragCallBack()
     {
-        curOffset = MathF.Round(curOffset / dFactor) * dFactor;
+        curOffset = Mathf.Round(curOffset / dFactor) * dFactor;
         UpdateItems(true);
     }
 
@@ -88,7 +88,7 @@ public class SuperScrollView : MonoBehaviour
         for (int i = 0; i < scrollViewItems.Count; i++)
         {
             float t = 0.5f + i * dFactor + curOffset;
-            t -= MathF.Floor(t);
+            t -= Mathf.Floor(t);
             float x = (t - 0.5f) * width;
             float scale = scaleCurve.Evaluate(t);
             if (tween)
@@ -99,7 +99,7 @@ public class SuperScrollView : MonoBehaviour
             {
                 scrollViewItems[i].UpdateScrollViewItems(x, yPositionValue, scale);
             }
-            scrollViewItems[i].SetSelectColor(MathF.Abs(t - 0.5f) < dFactor * 0.5f);
+            scrollViewItems[i].SetSelectColor(Mathf.Abs(t - 0.5f) < dFactor * 0.5f);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
 using LuaFramework;
 using UnityEngine;
 
@@ -395,7 +394,7 @@ namespace Gear
                     continue;
                 }
                 string file = Path.Combine(Util.DataPath, info.name + GResManager.VARIANT);
-                if (!File.Exists(file) || new FileInfo(file).Length != info.byteSize || !SameHash(info, Md5(file)))
+                if (!File.Exists(file) || new FileInfo(file).Length != info.byteSize || !SameHash(info, Util.md5file(file)))
                 {
                     broken.Add(info);
                 }
@@ -406,14 +405,6 @@ namespace Gear
         private static bool SameHash(GFileBundleInfo info, string hash)
         {
             return string.Equals(info.crcOrMD5Hash, hash, StringComparison.OrdinalIgnoreCase);
-        }
-
-        private static string Md5(string file)
-        {
-            using (FileStream stream = File.OpenRead(file))
-            {
-                return Convert.ToHexString(MD5.HashData(stream)).ToLowerInvariant();
-            }
         }
 
         private static string[] Names(List<GFileBundleInfo> infos)

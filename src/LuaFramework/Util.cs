@@ -251,7 +251,7 @@ namespace LuaFramework
         /// <summary>The MD5 of the string's UTF-8 bytes, 32 lower-case hex digits.</summary>
         public static string md5(string source)
         {
-            return Hex(MD5.HashData(Encoding.UTF8.GetBytes(source)));
+            return Hex(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(source)));
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace LuaFramework
         public static string md5luafile(string file, int offset)
         {
             byte[] bytes = File.ReadAllBytes(Path.Combine(Application.dataPath + "/Lua", file));
-            return Hex(MD5.HashData(new ReadOnlySpan<byte>(bytes, offset, bytes.Length - offset)));
+            return Hex(MD5.Create().ComputeHash(bytes, offset, bytes.Length - offset));
         }
 
         /// <summary>The MD5 of a file's bytes.</summary>
@@ -269,13 +269,18 @@ namespace LuaFramework
         {
             using (FileStream fs = File.OpenRead(file))
             {
-                return Hex(MD5.HashData(fs));
+                return Hex(MD5.Create().ComputeHash(fs));
             }
         }
 
         private static string Hex(byte[] hash)
         {
-            return Convert.ToHexString(hash).ToLowerInvariant();
+            StringBuilder sb = new StringBuilder();
+            for (int i = 0; i < hash.Length; i++)
+            {
+                sb.Append(hash[i].ToString("x2"));
+            }
+            return sb.ToString();
         }
 
         /// <summary>Destroys every child of go.</summary>

@@ -17,6 +17,11 @@ namespace UnityEngine
             return MathF.Floor(f);
         }
 
+        public static float Round(float f)
+        {
+            return MathF.Round(f);
+        }
+
         public static float Min(float a, float b)
         {
             return a < b ? a : b;
