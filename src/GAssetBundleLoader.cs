@@ -140,6 +140,10 @@ public class GAssetBundleLoader : GBaseLoader
             CurWritePos = 0;
             LastWritePos = 0;
 
+            // Null or empty content is an error, reported before the stored file is touched.
+            if (this.FileContent == null || this.FileContent.Length == 0)
+            { OnItemLoadError(); return; }
+
             // FileMode.Create truncates any existing file of that name.
             FileWriter = new FileStream(filePath, FileMode.Create, FileAccess.Write);
 
@@ -308,8 +312,8 @@ public class GAssetBundleLoader : GBaseLoader
         if (this.FileWriter == null)
             return;
 
-        // A length of zero or less means a null writer or content, empty bytes, or a failed
-        // callback, and each of these is reported as an error.
+        // A length of zero or less means a null writer or a failed callback, and each of these is
+        // reported as an error (null or empty content never gets here).
         if (this.TotalLength <= 0)
         {
             OnItemLoadError();

@@ -11,9 +11,10 @@ using UnityEngine;
 /// Loads the game's assets from bundles and answers the app config. An asset is named by its path
 /// under Assets/Works/ (for example "ui/icon/hero", with or without extension); the bundle table
 /// gives the bundle that holds it, and the manifest the bundles a bundle depends on. Each load
-/// counts a reference on its bundle (and its dependencies) until the matching unload; with
-/// keepIcon false the reference is dropped as soon as the asset is out. Async loads finish on
-/// later frames, through the loaders and OnTick.
+/// counts a reference on its bundle (and its dependencies, and theirs) until the matching unload;
+/// with keepIcon false the reference is dropped as soon as the asset is out, and a bundle left
+/// with none is let go without destroying the assets taken from it. Async loads finish on later
+/// frames, through the loaders and OnTick.
 /// </summary>
 public class GResManager : MonoBehaviour, ITicker
 {
@@ -142,6 +143,7 @@ public class GResManager : MonoBehaviour, ITicker
     {
         List<OnCompleteDelegate> listeners = _configListeners;
         _configListeners = null;
+        GResRecordManager.IsRecord = ConfigBool("ResRecordEnabled");
         int size = ConfigInt("WriteFilesSize", 0);
         if (size > 0)
         {
@@ -436,7 +438,9 @@ public class GResManager : MonoBehaviour, ITicker
     }
 
     /// <summary>
-    /// While recording is on, notes the bundle and its dependencies for the download packages.
+    /// While recording is on (the app config's ResRecordEnabled), notes the bundle holding the
+    /// asset at path, and its dependencies, for the download packages; each asset load does. The
+    /// records are written to TempRecord/packgeRecord.text when the player quits.
     /// </summary>
     public void RecordBundle(string path)
     {
@@ -478,6 +482,7 @@ public class GResManager : MonoBehaviour, ITicker
         foreach (string dep in Dependencies(abName))
         {
             AddLoadedAssetBundleReference(dep);
+            AddDependencyReferences(dep);
         }
     }
 
@@ -497,7 +502,6 @@ public class GResManager : MonoBehaviour, ITicker
             return null;
         }
         _loadedBundles[abName] = new LoadedAssetBundle(bundle, 1);
-        RecordBundle(abName);
         return bundle;
     }
 
@@ -630,9 +634,10 @@ public class GResManager : MonoBehaviour, ITicker
 
     /// <summary>
     /// Drops one reference from the bundle and its dependencies; a bundle left with none is
-    /// unloaded with the assets taken from it. A bundle not loaded is ignored.
+    /// unloaded with the assets taken from it (unless unloadAllLoadedObjects is false). A bundle
+    /// not loaded is ignored.
     /// </summary>
-    public void UnloadAssetBundleByAbName(string abName)
+    public void UnloadAssetBundleByAbName(string abName, bool unloadAllLoadedObjects = true)
     {
         LoadedAssetBundle loaded;
         if (!_loadedBundles.TryGetValue(abName, out loaded))
@@ -641,12 +646,12 @@ public class GResManager : MonoBehaviour, ITicker
         }
         if (loaded.DeleteReference() <= 0)
         {
-            loaded.Unload();
+            loaded.Unload(unloadAllLoadedObjects);
             _loadedBundles.Remove(abName);
         }
         foreach (string dep in Dependencies(abName))
         {
-            UnloadAssetBundleByAbName(dep);
+            UnloadAssetBundleByAbName(dep, unloadAllLoadedObjects);
         }
     }
 
@@ -662,6 +667,7 @@ public class GResManager : MonoBehaviour, ITicker
         {
             return null;
         }
+        RecordBundle(path);
         T asset = (T)bundle.LoadAsset(ASSET_PATH_PREFIX + path, typeof(T));
         if (asset == null)
         {
@@ -669,7 +675,8 @@ public class GResManager : MonoBehaviour, ITicker
         }
         if (asset == null || !keepIcon)
         {
-            UnloadAssetBundleByAbName(abName);
+            // An asset handed back outlives its bundle.
+            UnloadAssetBundleByAbName(abName, asset == null);
         }
         return asset;
     }
@@ -706,6 +713,7 @@ public class GResManager : MonoBehaviour, ITicker
                 fail();
                 return;
             }
+            RecordBundle(path);
             GAssetLoader loader = new GAssetLoader();
             loader.assetBundle = bundle;
             loader.Name = ASSET_PATH_PREFIX + path;
@@ -716,7 +724,7 @@ public class GResManager : MonoBehaviour, ITicker
                 T asset = (T)l.Content;
                 if (asset == null || !keepIcon)
                 {
-                    UnloadAssetBundleByAbName(abName);
+                    UnloadAssetBundleByAbName(abName, asset == null);
                 }
                 if (asset == null)
                 {
@@ -752,13 +760,14 @@ public class GResManager : MonoBehaviour, ITicker
         {
             return null;
         }
+        RecordBundle(path);
         GAllAssetLoader loader = new GAllAssetLoader();
         loader.assetBundle = bundle;
         loader.isAsync = false;
         UnityEngine.Object[] assets = loader.GetAllAssets<UnityEngine.Object>();
         if (!keepIcon)
         {
-            UnloadAssetBundleByAbName(abName);
+            UnloadAssetBundleByAbName(abName, false);
         }
         return assets;
     }
@@ -782,6 +791,7 @@ public class GResManager : MonoBehaviour, ITicker
                 if (onAssetLoaded != null) onAssetLoaded(null);
                 return;
             }
+            RecordBundle(path);
             GAllAssetLoader loader = new GAllAssetLoader();
             loader.assetBundle = bundle;
             loader.AutoDispose = true;
@@ -790,7 +800,7 @@ public class GResManager : MonoBehaviour, ITicker
                 UnityEngine.Object[] assets = loader.GetAllAssets<UnityEngine.Object>();
                 if (!keepIcon)
                 {
-                    UnloadAssetBundleByAbName(abName);
+                    UnloadAssetBundleByAbName(abName, false);
                 }
                 if (onAssetLoaded != null)
                 {
@@ -903,6 +913,7 @@ public class GResManager : MonoBehaviour, ITicker
         {
             return null;
         }
+        RecordBundle(path);
         Sprite[] sprites = bundle.LoadAssetWithSubAssets<Sprite>(ASSET_PATH_PREFIX + path);
         if (sprites.Length == 0)
         {
@@ -918,6 +929,7 @@ public class GResManager : MonoBehaviour, ITicker
         System.Action<AssetBundle> done = delegate (AssetBundle bundle)
         {
             Sprite[] sprites = bundle == null ? new Sprite[0] : bundle.LoadAssetWithSubAssets<Sprite>(ASSET_PATH_PREFIX + path);
+            if (bundle != null) RecordBundle(path);
             if (bundle != null && sprites.Length == 0)
             {
                 UnloadAssetBundleByAbName(abName);
@@ -1022,5 +1034,10 @@ public class GResManager : MonoBehaviour, ITicker
 
     public void OnLateTick()
     {
+    }
+
+    void OnApplicationQuit()
+    {
+        GResRecordManager.GetInstance().Save();
     }
 }

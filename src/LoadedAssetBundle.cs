@@ -26,10 +26,10 @@ public class LoadedAssetBundle
     }
 
     /// <summary>
-    /// Zeroes the count even when no bundle is held. Unload(true) also destroys objects already
-    /// loaded from the bundle.
+    /// Zeroes the count even when no bundle is held. Unload(true), the default, also destroys
+    /// objects already loaded from the bundle.
     /// </summary>
-    public void Unload()
+    public void Unload(bool unloadAllLoadedObjects = true)
     {
        referencedCount = 0;
        if( assetBundle == null)
@@ -37,7 +37,7 @@ public class LoadedAssetBundle
             return;
         }
 
-       assetBundle.Unload(true);
+       assetBundle.Unload(unloadAllLoadedObjects);
 
        assetBundle = null;
     }

@@ -79,7 +79,7 @@ namespace Gear
                 }
             });
             loader.OnLoadError = new GBaseLoader.OnLoadErrorDelegate(delegate (GBaseLoader _loader) {
-                GDebug.LogError("RequestTextureAsync {0} failed", _loader.Url);
+                GDebug.LogError("RequestSpriteAsync {0} failed", _loader.Url);
                 if (onError != null)
                 {
                     onError(_loader);

@@ -16,7 +16,11 @@
 //                    else one Sprite over the whole texture named as the file.
 //   .asset           a ScriptableObject of the class named (full name) by the entry's text, or a
 //                    plain ScriptableObject when the text is empty; its list fields start empty,
-//                    as the engine's serializer leaves them.
+//                    as the engine's serializer leaves them. After the class name the text may
+//                    give the asset's serialized fields as JSON, read into the object, e.g.
+//                      AnimateFrameData {"frameInfos": [{"name": "smile_0", "duration": 0.1}]}
+//                    (public fields by name: numbers, strings, booleans, enums as numbers or
+//                    names, lists, and nested classes, made without running their constructor).
 //   .anim .mat .mesh .shadervariants .ogg/.wav/.mp3 .ttf/.otf
 //                    an AnimationClip, Material, Mesh, ShaderVariantCollection, AudioClip, Font
 //                    named as the file (the bytes are not read).
@@ -30,7 +34,10 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Text;
+using System.Text.Json;
+using System.Text.Json.Serialization;
 
 namespace UnityEngine
 {
@@ -211,14 +218,17 @@ namespace UnityEngine
                     }
                     return list.ToArray();
                 case ".asset":
-                    Type type = string.IsNullOrWhiteSpace(text) ? typeof(ScriptableObject)
-                        : AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(text.Trim())).First(t => t != null);
+                    int json = text.IndexOf('{');
+                    string className = (json < 0 ? text : text.Substring(0, json)).Trim();
+                    Type type = className.Length == 0 ? typeof(ScriptableObject)
+                        : AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(className)).First(t => t != null);
                     var so = (Object)Activator.CreateInstance(type);
                     foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
                     {
                         if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(List<>) && field.GetValue(so) == null)
                             field.SetValue(so, Activator.CreateInstance(field.FieldType));
                     }
+                    if (json >= 0) Read(JsonDocument.Parse(text.Substring(json)).RootElement, type, so);
                     return Named(so, name);
                 case ".anim": return Named(new AnimationClip(), name);
                 case ".mat": return Named(new Material(), name);
@@ -228,6 +238,28 @@ namespace UnityEngine
                 case ".ttf": case ".otf": return Named(new Font(), name);
                 default: return Named(new TextAsset(name, bytes), name);
             }
+        }
+
+        static readonly JsonSerializerOptions values = new JsonSerializerOptions { Converters = { new JsonStringEnumConverter() } };
+
+        // JSON into a value of type: an object's members into obj's public fields of that name (a
+        // nested object is made without a constructor when obj is null), an array into a new list.
+        static object Read(JsonElement json, Type type, object obj)
+        {
+            if (json.ValueKind == JsonValueKind.Array)
+            {
+                var list = (System.Collections.IList)Activator.CreateInstance(type);
+                foreach (var item in json.EnumerateArray()) list.Add(Read(item, type.GetGenericArguments()[0], null));
+                return list;
+            }
+            if (json.ValueKind != JsonValueKind.Object) return json.Deserialize(type, values);
+            obj = obj ?? RuntimeHelpers.GetUninitializedObject(type);
+            foreach (var member in json.EnumerateObject())
+            {
+                FieldInfo field = type.GetField(member.Name);
+                if (field != null) field.SetValue(obj, Read(member.Value, field.FieldType, field.GetValue(obj)));
+            }
+            return obj;
         }
 
         static Object[] Named(Object asset, string name)

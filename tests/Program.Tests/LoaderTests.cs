@@ -75,6 +75,15 @@ public class LoaderTests : ResTestBase
             missing.OnLoadError += l => failed = true;
             missing.Load();
             TestKit.StepUntil(() => failed);
+
+            // So does an empty answer, and the stored bundle stays as it was.
+            cdn.Routes["/cdn/hero"] = new byte[0];
+            var empty = new GAssetBundleLoader { Url = cdn.Url + "cdn/hero", Name = "hero" };
+            bool emptyFailed = false;
+            empty.OnLoadError += l => emptyFailed = true;
+            empty.Load();
+            TestKit.StepUntil(() => emptyFailed);
+            Assert.Equal(File.ReadAllBytes(built), File.ReadAllBytes(Path.Combine(storage, "hero.tarobundle")));
         }
     }
 

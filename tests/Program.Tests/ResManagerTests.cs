@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text.Json;
 using LuaInterface;
 using UnityEngine;
@@ -15,7 +16,7 @@ public class ResManagerTests : ResTestBase
             ("Assets/Works/ui/icon/hero.png", TestKit.Png(8, 8)),
             ("Assets/Works/ui/atlas/common.png", TestKit.Png(64, 32)),
             ("Assets/Works/ui/atlas/common.png.sprites", "btn 0 0 32 32\nbar 32 0 32 16"),
-            ("Assets/Works/hud/skip.asset", "SkipMotionCurveScriptable"));
+            ("Assets/Works/hud/skip.asset", "SkipMotionCurveScriptable {\"curveDataList\": [{\"typeName\": \"hit\", \"duration\": 2}]}"));
         File.WriteAllText(Path.Combine(streaming, "BundlesTable.txt"),
             "ui/panel.prefab|ui\nui/icon/hero.png|ui\nui/atlas/common.png|ui\nhud/skip.asset|ui\nui/gone.png|ui\n");
         res.LoadBundlesTable();
@@ -54,6 +55,54 @@ public class ResManagerTests : ResTestBase
             res.UnloadAssetBundle("ui/panel");
             Assert.True(panel != null);
             Assert.NotNull(res.LoadSprite("ui/icon/hero"));
+        }
+    }
+
+    [Fact]
+    public void AssetsHandedBackWithKeepIconFalseOutliveTheirBundle()
+    {
+        using (LuaState lua = LuaTestState.Start())
+        {
+            lua.DoString(@"function run()
+                local res = GResManager.GetInstance()
+                r = { sync = res:LoadAsset('ui/icon/hero', false), all = res:LoadAllAsset('ui/panel', false) }
+                res:LoadAssetAsync('ui/panel', function(a) r.async = a end, false, nil, function() r.failed = true end)
+                res:LoadPrefabAsync('ui/panel', function(p) r.prefab = p end, false, nil, function() r.failed = true end)
+            end");
+            lua.GetFunction("run").Call();
+            LuaTable r = lua.GetTable("r");
+            TestKit.StepUntil(() => r["async"] != null && r["prefab"] != null || r["failed"] != null);
+            Assert.Equal((8, 8), (((Texture2D)r["sync"]).width, ((Texture2D)r["sync"]).height));
+            Assert.All((UnityEngine.Object[])r["all"], a => Assert.True(a != null));
+            Assert.Equal("panel", ((GameObject)r["async"]).name);
+            Assert.Null(r["failed"]);
+        }
+    }
+
+    [Fact]
+    public void DependenciesOfDependenciesAreCountedAsTheyAreReleased()
+    {
+        TestKit.Bundle(Path.Combine(streaming, "AssetBundles", "fx.tarobundle"), 7, ("Assets/Works/fx/glow.txt", "glow"));
+        TestKit.Bundle(Path.Combine(streaming, "AssetBundles", "common.tarobundle"), 7, ("Assets/Works/common/bg.png", TestKit.Png(4, 4)));
+        File.WriteAllText(Path.Combine(streaming, "BundlesManifest.txt"), "ui|common|fx\nfx|common\n");
+        File.AppendAllText(Path.Combine(streaming, "BundlesTable.txt"), "common/bg.png|common\n");
+        res.LoadManifest();
+        res.LoadBundlesTable();
+        using (LuaState lua = LuaTestState.Start())
+        {
+            lua.DoString(@"function run()
+                local res = GResManager.GetInstance()
+                res:LoadAssetBundle('ui')
+                res:LoadAssetBundle('ui')
+                r = { bg = res:LoadSprite('common/bg') }
+                res:UnloadAssetBundle('ui')
+                res:UnloadAssetBundle('ui')
+            end");
+            lua.GetFunction("run").Call();
+            var bg = (Sprite)lua.GetTable("r")["bg"];
+            Assert.True(bg != null);
+            res.UnloadAssetBundle("common/bg");
+            Assert.True(bg == null);
         }
     }
 
@@ -111,12 +160,38 @@ public class ResManagerTests : ResTestBase
                 crit.typeName = 'crit'
                 crit.duration = 3
                 so:AddCurveData(crit)
-                r = { found = so:GetCurveData('crit').duration, none = so:GetCurveData('miss') }
+                r = { found = so:GetCurveData('crit').duration, none = so:GetCurveData('miss'), shipped = so:GetCurveData('hit').duration }
             end");
             lua.GetFunction("run").Call();
             Assert.Equal(3, Convert.ToInt32(lua.GetTable("r")["found"]));
+            Assert.Equal(2, Convert.ToInt32(lua.GetTable("r")["shipped"]));
             Assert.Null(lua.GetTable("r")["none"]);
         }
+    }
+
+    [Fact]
+    public void FaceAnimationPlaysWithTheHoldTimesFromItsBundleAsset()
+    {
+        TestKit.Bundle(Path.Combine(streaming, "AssetBundles", "face.tarobundle"), 7,
+            ("Assets/Works/face/smile.png", TestKit.Png(64, 32)),
+            ("Assets/Works/face/smile.png.sprites", "smile_0 0 0 32 32\nsmile_1 32 0 32 32"),
+            ("Assets/Works/face/smile_frames.asset", "AnimateFrameData\n{\"frameInfos\": [{\"name\": \"smile_0\", \"duration\": 0.1}, {\"name\": \"smile_1\", \"duration\": 0.3}]}"));
+        File.AppendAllText(Path.Combine(streaming, "BundlesTable.txt"), "face/smile.png|face\nface/smile_frames.asset|face\n");
+        res.LoadBundlesTable();
+        var face = new GameObject("face", typeof(RectTransform)).AddComponent<Gear.FaceAnimateSprite>();
+        using (LuaState lua = LuaTestState.Start())
+        {
+            lua.DoString(@"function run(face)
+                local res = GResManager.GetInstance()
+                face.atlasInfo = res:LoadAllSpriteInAtlas('face/smile')
+                face.frameData = res:LoadScriptableObject('face/smile_frames')
+                face:Play()
+            end");
+            lua.GetFunction("run").Call(face);
+        }
+        // 0.1 s on frame 0 (passed on the 2nd step), 0.3 s on frame 1 (passed on the 7th).
+        var frames = Enumerable.Range(0, 8).Select(_ => { UnityStandIn.EngineLoop.Step(0.07f); return face.uvRect.x; }).ToArray();
+        Assert.Equal(new[] { 0f, 0.5f, 0.5f, 0.5f, 0.5f, 0.5f, 0f, 0f }, frames);
     }
 
     [Fact]

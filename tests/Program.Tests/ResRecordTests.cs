@@ -1,25 +1,45 @@
 using System;
 using System.IO;
 using Gear;
+using LuaInterface;
 using ResRecordTool;
+using UnityStandIn;
 using Xunit;
 
-public class ResRecordTests : IDisposable
+// A6, in a working folder of its own, with the app config's record switch on.
+public class ResRecordTests : ResTestBase, IDisposable
 {
     readonly string oldDir = Directory.GetCurrentDirectory();
-    readonly string dir = Path.Combine(Path.GetTempPath(), "resrecord-" + Guid.NewGuid().ToString("N"));
 
-    public ResRecordTests()
+    public ResRecordTests() : base("{ \"MajiaOffSet\": 7, \"ResRecordEnabled\": true }")
     {
-        Directory.CreateDirectory(dir);
-        Directory.SetCurrentDirectory(dir);
+        Directory.SetCurrentDirectory(root);
     }
 
-    public void Dispose()
+    public new void Dispose()
     {
         GResRecordManager.IsRecord = false;
         Directory.SetCurrentDirectory(oldDir);
-        Directory.Delete(dir, true);
+        base.Dispose();
+    }
+
+    [Fact]
+    public void BundlesLuaLoadsAreWrittenWithTheirAssetPathsWhenThePlayerQuits()
+    {
+        TestKit.Bundle(Path.Combine(streaming, "AssetBundles", "ui.tarobundle"), 7, ("Assets/Works/ui/panel.prefab", "title"));
+        TestKit.Bundle(Path.Combine(streaming, "AssetBundles", "common.tarobundle"), 7, ("Assets/Works/common/a.txt", "a"));
+        File.WriteAllText(Path.Combine(streaming, "BundlesTable.txt"), "ui/panel.prefab|ui\n");
+        File.WriteAllText(Path.Combine(streaming, "BundlesManifest.txt"), "ui|common\n");
+        res.LoadBundlesTable();
+        res.LoadManifest();
+        using (LuaState lua = LuaTestState.Start())
+        {
+            lua.DoString("GResManager.GetInstance():LoadPrefab('ui/panel')");
+        }
+        EngineLoop.Step(0.02f);
+        Assert.False(File.Exists("TempRecord/packgeRecord.text"));
+        EngineLoop.Quit();
+        Assert.Equal(new[] { "ui|0|0|ui/panel", "common|0|0|dependencies:ui" }, File.ReadAllLines("TempRecord/packgeRecord.text"));
     }
 
     [Fact]
