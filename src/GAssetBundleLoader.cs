@@ -142,7 +142,10 @@ public class GAssetBundleLoader : GBaseLoader
 
             // Null or empty content is an error, reported before the stored file is touched.
             if (this.FileContent == null || this.FileContent.Length == 0)
-            { OnItemLoadError(); return; }
+            {
+                OnItemLoadError();
+                return;
+            }
 
             // FileMode.Create truncates any existing file of that name.
             FileWriter = new FileStream(filePath, FileMode.Create, FileAccess.Write);
