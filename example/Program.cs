@@ -3,8 +3,8 @@
 // settings (UNITY_DATA_PATH, UNITY_PERSISTENT_DATA_PATH) name other folders; creates the first
 // scene's GameObject with ApplicationKernel; and runs frames at 30 a second until
 // Application.Quit() is called or the process is stopped, then quits the player (OnApplicationQuit).
-// The last argument, when it is a whole number, caps the frames; the PC launchers' arguments go
-// before it (the publisher adapters read them from the command line).
+// The setting EXAMPLE_FRAMES, when it is a whole number, caps the frames; the arguments are the PC
+// launcher's, as it passes them (the publisher adapters read them from the command line).
 using System;
 using System.IO;
 using System.Threading;
@@ -18,7 +18,7 @@ static class Program
     static void Main(string[] args)
     {
         int frames;
-        if (args.Length == 0 || !int.TryParse(args[args.Length - 1], out frames)) frames = -1;
+        if (!int.TryParse(Environment.GetEnvironmentVariable("EXAMPLE_FRAMES"), out frames)) frames = -1;
         if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("UNITY_DATA_PATH")))
         {
             Environment.SetEnvironmentVariable("UNITY_DATA_PATH", Path.Combine(AppContext.BaseDirectory, "Data"));

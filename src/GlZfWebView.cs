@@ -20,7 +20,6 @@ public class GlZfWebView : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        browser.messageEvent += OnMessage;
     }
 
     private void OnMessage(string text)
@@ -63,6 +62,7 @@ public class GlZfWebView : MonoBehaviour
 
     void OnEnable()
     {
+        browser.messageEvent += OnMessage;
         browser.RegisterFunction("AccessToken", delegate (object args) {
             pickTokenDelegate = new UsePICKEY((int)((double)args));
             return null;

@@ -161,7 +161,7 @@ public class PCSdkTencent
 	public static void final()
 	{
 		// Sent before closing so the launcher hears about the exit while the socket is still open.
-		SendMessageToHall("{'cmd':'game_exit'}");
+		SendMessageToHall("{\"cmd\":\"game_exit\"}");
         if (webSocket!=null)
         {
             if (webSocket.IsOpen)

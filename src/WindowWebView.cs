@@ -25,7 +25,6 @@ using System.IO;
         // Use this for initialization
         void Start()
         {
-            browser.messageEvent += OnMessage;
         }
 
         private void OnMessage(string text)
@@ -72,7 +71,7 @@ using System.IO;
 
         void OnEnable()
         {
-
+            browser.messageEvent += OnMessage;
             UpdateImagePosition();
 
             browser.RegisterFunction("AccessToken", delegate (object args) {
@@ -108,5 +107,6 @@ using System.IO;
             Vector2 parentSize = parentTrans.sizeDelta;
             webviewSize.x = parentSize.x;
             webviewSize.y = parentSize.y;
+            webViewRoot.sizeDelta = webviewSize;
         }
     }

@@ -19,8 +19,8 @@ using Xunit;
 
 // C1-C11: the kernel's InitPublishProxy logs in through the adapter the app config names. The
 // launchers' stand-ins read the process's own environment and command line, so those runs are the
-// example (the kernel's start) as a child process with the launcher's variables and arguments; its
-// last argument is the frame count, after which it quits the player.
+// example (the kernel's start) as a child process with the launcher's variables and arguments; it
+// quits the player after EXAMPLE_FRAMES frames (2 unless a test's variables say otherwise).
 public class PublishTests : IDisposable
 {
     const string LoginScript = @"
@@ -76,6 +76,7 @@ public class PublishTests : IDisposable
         foreach (string arg in args) start.ArgumentList.Add(arg);
         start.Environment["UNITY_DATA_PATH"] = dataPath;
         start.Environment["UNITY_PERSISTENT_DATA_PATH"] = Path.Combine(dataPath, "persistent");
+        start.Environment["EXAMPLE_FRAMES"] = "2";
         for (int i = 0; i < env.Length; i += 2) start.Environment[env[i]] = env[i + 1];
         using (Process child = Process.Start(start))
         {
@@ -95,22 +96,21 @@ public class PublishTests : IDisposable
     public void LauncherLoginsReachLuaInTheirFormats()
     {
         const string Params = "uid=7&time=100&sign=ab&skey=k&type=call&exts=&is_adult=1";
-        Assert.Contains("lua: login 7,100,ab,k\n", Run("PCSdkWan360", Env("STUB_360_PARAMS", Params), "2"));
-        Assert.Contains("lua: login 7,100,ab,k,call,,1\n", Run("PCSdkBtwf", Env("STUB_360_PARAMS", Params), "2"));
-        Assert.Contains("lua: login 0,tok\n", Run("PCSdkWan360Cloud", Env("STUB_360CLOUD_TOKEN", "tok"), "2"));
-        string thunder = Run("PCSdkThunder", Env(), "authKey=a", "userId=u", "ext=e", "xlData=x", "2");
+        Assert.Contains("lua: login 7,100,ab,k\n", Run("PCSdkWan360", Env("STUB_360_PARAMS", Params)));
+        Assert.Contains("lua: login 7,100,ab,k,call,,1\n", Run("PCSdkBtwf", Env("STUB_360_PARAMS", Params)));
+        Assert.Contains("lua: login 0,tok\n", Run("PCSdkWan360Cloud", Env("STUB_360CLOUD_TOKEN", "tok")));
+        string thunder = Run("PCSdkThunder", Env(), "authKey=a", "userId=u", "ext=e", "xlData=x");
         Assert.Contains("lua: login a,u,e,x\n", thunder);
-        // The single value is also the example's frame count.
-        Assert.Contains("lua: login 2\n", Run("PCSdkShunwang", Env(), "2"));
-        Assert.Contains("lua: login 2\n", Run("PCSdkBtWfClient", Env(), "2"));
+        Assert.Contains("lua: login TOKEN\n", Run("PCSdkShunwang", Env(), "TOKEN"));
+        Assert.Contains("lua: login 7\n", Run("PCSdkBtWfClient", Env(), "7"));
 
         // Not started by a launcher: 360's init fails and nothing is reported; the cloud SDK's error
         // code leads the login data; a second argument is not a Shunwang login.
-        string no360 = Run("PCSdkWan360", Env(), "2");
+        string no360 = Run("PCSdkWan360", Env());
         Assert.Contains("GameEngine_Init_f key=YOUR_GAME_KEY", no360);
         Assert.DoesNotContain("lua:", no360);
-        Assert.Contains("lua: login -1,\n", Run("PCSdkWan360Cloud", Env(), "2"));
-        string two = Run("PCSdkShunwang", Env(), "tok", "2");
+        Assert.Contains("lua: login -1,\n", Run("PCSdkWan360Cloud", Env()));
+        string two = Run("PCSdkShunwang", Env(), "tok", "tok2");
         Assert.Contains("lua: init", two);
         Assert.DoesNotContain("lua: login", two);
     }
@@ -119,18 +119,18 @@ public class PublishTests : IDisposable
     public void PayCallsFromLuaReachTheLaunchersAndAnswerUnpaid()
     {
         pay = "PCSdkWan360.recharge('7', 'k', '6', 'r1', 'p1', 'x', 'pk') PCSdkWan360.anyRecharge('7', 'k', '6')";
-        string wan360 = Run("PCSdkWan360", Env("STUB_360_PARAMS", "uid=7&time=100&sign=ab&skey=k"), "2");
+        string wan360 = Run("PCSdkWan360", Env("STUB_360_PARAMS", "uid=7&time=100&sign=ab&skey=k"));
         Assert.Contains("360GameEngine: BShowMiniPayWndSales_f userid=7 skey=k amount=6", wan360);
         Assert.Contains("rid=r1 pid=p1 extscp=x paykey=pk; pay window closed: not paid", wan360);
         Assert.Contains("360GameEngine: BShowIapPayWnd_f userid=7 skey=k amount=6", wan360);
 
         pay = "print('lua: paid ' .. PCSdkWan360Cloud.recharge('http://127.0.0.1/pay'))";
-        string cloud = Run("PCSdkWan360Cloud", Env("STUB_360CLOUD_TOKEN", "tok"), "2");
+        string cloud = Run("PCSdkWan360Cloud", Env("STUB_360CLOUD_TOKEN", "tok"));
         Assert.Contains("360GameCloudSdk: GoPayUrl http://127.0.0.1/pay", cloud);
         Assert.Contains("lua: paid 0", cloud);
 
         pay = "PCSdkThunder.open_payurl('http://127.0.0.1/pay', 'u') print('lua: auth ' .. PCSdkThunder.user_auth('g', 'u'))";
-        string thunder = Run("PCSdkThunder", Env("STUB_XL_AUTH", "3"), "authKey=a", "userId=u", "ext=e", "xlData=x", "2");
+        string thunder = Run("PCSdkThunder", Env("STUB_XL_AUTH", "3"), "authKey=a", "userId=u", "ext=e", "xlData=x");
         Assert.Contains("XLGameLauncher: XL_OpenPayUrl url=http://127.0.0.1/pay uid=u", thunder);
         Assert.Contains("lua: auth 3", thunder);
     }
@@ -138,7 +138,7 @@ public class PublishTests : IDisposable
     [Fact]
     public void FlashLaunchersLogInNotifyTheirWindowAndRunTheLogoutHelper()
     {
-        string flash = Run("PCSdkFlash", Env(), "--winid=77", "--tokenLogin=tk", "--source=s", "--fcext=f", "--fileparam=p", "2");
+        string flash = Run("PCSdkFlash", Env(), "--winid=77", "--tokenLogin=tk", "--source=s", "--fcext=f", "--fileparam=p");
         Assert.Contains("lua: login {\"server_id\":0,\"time\":0,\"uid\":0,\"back_url\":\"\",\"bind_mobile\":\"\",\"callback_info\":\"\",\"gkey\":\"\",\"is_adult\":\"\",\"platform\":\"\",\"sign\":\"\",\"type\":\"\",\"vip_level\":\"\",\"winid\":\"77\",\"tokenLogin\":\"tk\",\"source\":\"s\",\"fcext\":\"f\",\"fileparam\":\"p\"}\n", flash);
         // start() once the window is up: SYNCTOKEN around SHOWWND with no text; final() at quit:
         // SHOWWND with "1", then the helper beside the program.
@@ -151,7 +151,7 @@ public class PublishTests : IDisposable
             "lwsj_main.exe {type:1}" }, messages);
         Assert.True(flash.IndexOf("lua: login") < flash.IndexOf("dwData=2"));
 
-        string direct = Run("PCSdkFlashDirect", Env(), "--token=T", "--winid=5", "--tokenLogin=tk", "2");
+        string direct = Run("PCSdkFlashDirect", Env(), "--token=T", "--winid=5", "--tokenLogin=tk");
         Assert.Contains("lua: login {\"token\":\"T\",\"winid\":\"5\",\"tokenLogin\":\"tk\",\"source\":\"\",\"fcext\":\"\",\"fileparam\":\"\"}\n", direct);
         Assert.Contains("hwnd=5 WM_COPYDATA wParam=0 dwData=1", direct);
         Assert.Contains("PCSdkFlash Start 3lwsj_main.exe {type:1}", direct);
@@ -212,15 +212,15 @@ public class PublishTests : IDisposable
                 end
             end
             later()";
-        string output = Run("PCSdkTencent", Env(), "port" + port, "id=abc", "key=k", "pfkey=pf", "40");
+        string output = Run("PCSdkTencent", Env("EXAMPLE_FRAMES", "40"), "port" + port, "id=abc", "key=k", "pfkey=pf");
         Assert.True(server.Join(10000));
         hall.Stop();
         Assert.Contains("lua: login abc,k,pf\n", output);
-        Assert.Equal(new[] { "/websocket/abc", "{ \"cmd\":\"pay\", \"param\":\"p1\"}", "{'cmd':'game_exit'}", "closed" }, heard);
+        Assert.Equal(new[] { "/websocket/abc", "{ \"cmd\":\"pay\", \"param\":\"p1\"}", "{\"cmd\":\"game_exit\"}", "closed" }, heard);
 
         // Without the launcher's port and openid init is withheld and nobody logs in.
         pay = "";
-        string alone = Run("PCSdkTencent", Env(), "id=abc", "2");
+        string alone = Run("PCSdkTencent", Env(), "id=abc");
         Assert.DoesNotContain("lua:", alone);
     }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using LuaInterface;
 using UnityEngine;
@@ -26,6 +25,7 @@ public class WebViewTests : IDisposable
             Platform = {}
             function Platform.DoPayOrder(id) table.insert(got, 'order ' .. math.tointeger(id)) end
             function Platform.DoMessage(t) table.insert(got, 'message ' .. (t.title or t.Cmd)) end
+            function Platform.AccessToken(id) table.insert(got, 'token ' .. id) end
             function Main() end");
         Console.SetOut(TextWriter.Null);
         new GameObject("ApplicationKernel").AddComponent<ApplicationKernel>();
@@ -41,11 +41,12 @@ public class WebViewTests : IDisposable
         Directory.Delete(root, true);
     }
 
-    // GlZfWebView sits on the Browser's own object; WindowWebView on a GUI prefab whose parent holds
-    // the Browser and a "content" RawImage.
+    // GlZfWebView sits on the Browser's own object (800x600); WindowWebView on a GUI prefab whose
+    // parent holds the Browser and a "content" RawImage.
     static Browser WebView(string view)
     {
         var go = new GameObject("browser", typeof(RectTransform));
+        ((RectTransform)go.transform).sizeDelta = new Vector2(800, 600);
         Browser browser = go.AddComponent<Browser>();
         if (view == "GlZfWebView")
         {
@@ -74,33 +75,47 @@ public class WebViewTests : IDisposable
         browser.PageMessage(@"\x27Cmd\x27:\x27share\x27,\x27Params\x27:{\x27title\x27:\x27invite\x27}");
         browser.PageMessage("%%Cmd%%:%%close%%");
 
-        Assert.Equal(new object[] { "order 42", "message invite", "message close" }, LuaFramework.LuaHelper.GetLuaManager().GetMainLuaState().GetTable("got").ToArray());
+        Assert.Equal(new object[] { "order 42", "message invite", "message close" }, Got());
         Assert.EndsWith(@"\webplatform\", browser.PageDomain);
     }
 
     [Theory]
     [InlineData("GlZfWebView")]
     [InlineData("WindowWebView")]
-    public void PageStoresAndReadsValuesAndPicksATokenOnTheNextFrame(string view)
+    public void PageStoresAndReadsValuesAndPicksATokenForLuaOnTheNextFrame(string view)
     {
-        var picks = new List<UsePICKEY>();
-        Action<UsePICKEY> handler = AccessToken.pickTokenDelegate;
-        AccessToken.pickTokenDelegate = pick => picks.Add(pick);
-        try
-        {
-            Browser browser = WebView(view);
-            Assert.Null(browser.PageCall("localLoad", "volume", "7"));
-            Assert.Equal("7", browser.PageCall("localSave", "volume"));
+        Browser browser = WebView(view);
+        Assert.Null(browser.PageCall("localLoad", "volume", "7"));
+        Assert.Equal("7", browser.PageCall("localSave", "volume"));
 
-            browser.PageCall("AccessToken", 5.0);
-            Assert.Empty(picks);
-            EngineLoop.Step(0.1f);
-            EngineLoop.Step(0.1f);
-            Assert.Equal(5, Assert.Single(picks).id);
-        }
-        finally
-        {
-            AccessToken.pickTokenDelegate = handler;
-        }
+        browser.PageCall("AccessToken", 5.0);
+        Assert.Empty(Got());
+        EngineLoop.Step(0.1f);
+        Assert.Equal(new object[] { "token 5" }, Got());
+    }
+
+    [Theory]
+    [InlineData("GlZfWebView")]
+    [InlineData("WindowWebView")]
+    public void PageMessagesReachLuaOnceAfterTheViewIsShownAgain(string view)
+    {
+        Browser browser = WebView(view);
+        browser.gameObject.SetActive(false);
+        browser.gameObject.SetActive(true);
+        browser.PageMessage("%%Cmd%%:%%close%%");
+
+        Assert.Equal(new object[] { "message close" }, Got());
+    }
+
+    [Fact]
+    public void WindowWebViewContentTakesItsParentsSize()
+    {
+        Browser browser = WebView("WindowWebView");
+        Assert.Equal(new Vector2(800, 600), ((RectTransform)browser.transform.Find("content")).sizeDelta);
+    }
+
+    static object[] Got()
+    {
+        return LuaFramework.LuaHelper.GetLuaManager().GetMainLuaState().GetTable("got").ToArray();
     }
 }
