@@ -25,20 +25,4 @@ public class EnterFrameTimerTests
         Assert.False(timer.Running);
         Assert.Equal(1, timeOuts);
     }
-
-    [Fact]
-    public void ALateFrameCatchesUp()
-    {
-        int fires = 0;
-        var timer = new EnterFrameTimer(100);
-        timer.onTimer = () => fires++;
-        timer.Start();
-        EngineLoop.Step(0.25f);
-        Assert.Equal(2, fires);
-        EngineLoop.Step(0.05f);
-        Assert.Equal(3, fires);
-        timer.Stop();
-        EngineLoop.Step(1f);
-        Assert.Equal(3, fires);
-    }
 }

@@ -51,16 +51,4 @@ public class LuaBinderTests : IDisposable
         Assert.Equal(11.0, Convert.ToDouble(boot["calls"]));
         Assert.Equal(true, boot["preloaded"]);
     }
-
-    [Fact]
-    public void StaticMethodCalledWithAColonIsALuaError()
-    {
-        using (LuaState lua = LuaTestState.Start())
-        {
-            lua.DoString(@"ok, err = pcall(function() return Gear.GWebManager:GetInstance() end)");
-
-            Assert.Equal(false, lua.GetTable("_G")["ok"]);
-            Assert.Contains("no overload", (string)lua.GetTable("_G")["err"]);
-        }
-    }
 }

@@ -21,14 +21,6 @@ public class LuaUtilTests : IDisposable
         EngineLoop.Reset();
     }
 
-    /// <summary>Runs the statements; what they pass to add(...) comes back in order.</summary>
-    object[] Run(string chunk, params object[] args)
-    {
-        lua.DoString("function run(a, b, c) result = {} local function add(...) for _, v in ipairs({...}) do result[#result + 1] = v end end " + chunk + " end");
-        lua.GetFunction("run").Call(args);
-        return lua.GetTable("result").ToArray();
-    }
-
     static void Near(double[] expected, object[] actual)
     {
         Assert.Equal(expected.Length, actual.Length);
@@ -50,7 +42,7 @@ public class LuaUtilTests : IDisposable
         lua.GetFunction("keep").Call(dead);
         UnityEngine.Object.Destroy(dead);
 
-        Near(new double[] { -4.5, 1, 1.5, 0, 90, 0, 2, 2, 2, 30, 40, 0, 0, 0, 0, 0, 0 }, Run(@"
+        Near(new double[] { -4.5, 1, 1.5, 0, 90, 0, 2, 2, 2, 30, 40, 0, 0, 0, 0, 0, 0 }, LuaTestState.Run(lua, @"
             LuaUtil.SetObjPos(a, 1, 2, 3) add(LuaUtil.GetObjLocalPos(a))
             LuaUtil.SetObjEulerAnglesY(b, 90) add(LuaUtil.GetObjEulerAngles(a))
             add(LuaUtil.GetTsfLossyScale(b))
@@ -71,7 +63,7 @@ public class LuaUtilTests : IDisposable
         lua.GetFunction("keep").Call(target);
         double x = 640 * (1 + 1 / (10 * Math.Tan(Math.PI / 6) * 1280 / 720));
 
-        Near(new[] { x, 360, 10, 640, 360, 10, 0, 0, 0 }, Run(@"
+        Near(new[] { x, 360, 10, 640, 360, 10, 0, 0, 0 }, LuaTestState.Run(lua, @"
             add(LuaUtil.WorldToScreenPointByTransform(a, b))
             add(LuaUtil.WorldToScreenPointByPos(c, 0, 0, 0))
             add(LuaUtil.WorldToScreenPointByTransform(kept, b))", cam, target.transform, cam.GetComponent<Camera>()));
@@ -85,7 +77,7 @@ public class LuaUtilTests : IDisposable
         ground.size = new Vector3(20f, 1f, 20f);
         NavMeshAreas.Add(new Rect(-5f, -5f, 10f, 10f), 0.2f);
 
-        Near(new double[] { 0.2, 10, 10, 10, 1, 0.2, 0, 10 }, Run(@"
+        Near(new double[] { 0.2, 10, 10, 10, 1, 0.2, 0, 10 }, LuaTestState.Run(lua, @"
             add(LuaUtil.GetSceneHeight(1, 10, 1, 1))
             add(LuaUtil.GetSceneHeight(1, 10, 1, 2))
             add(LuaUtil.GetSceneHeight(8, 10, 8, 1))
@@ -99,11 +91,11 @@ public class LuaUtilTests : IDisposable
     {
         Device.mousePosition = new Vector3(300f, 200f, 0f);
         Device.touches.Add(new Touch { position = new Vector2(50f, 60f) });
-        var windows = Run("add(LuaUtil.GetCurrentTouchPos())");
+        var windows = LuaTestState.Run(lua, "add(LuaUtil.GetCurrentTouchPos())");
         Device.platform = RuntimePlatform.Android;
-        var android = Run("add(LuaUtil.GetCurrentTouchPos())");
+        var android = LuaTestState.Run(lua, "add(LuaUtil.GetCurrentTouchPos())");
         Device.touches.Add(new Touch());
-        var twoFingers = Run("add(LuaUtil.GetCurrentTouchPos())");
+        var twoFingers = LuaTestState.Run(lua, "add(LuaUtil.GetCurrentTouchPos())");
 
         Near(new double[] { 300, 200, 50, 60, 0, 0 }, new[] { windows[0], windows[1], android[0], android[1], twoFingers[0], twoFingers[1] });
     }

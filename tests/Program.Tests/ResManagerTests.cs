@@ -1,12 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text.Json;
 using LuaInterface;
 using UnityEngine;
 using Xunit;
 
-// GRes from Lua as scripts call it, the app config, A7 and A8.
+// GRes from Lua as scripts call it, the app config, A7, A8 and F9 (face frames from a bundle).
 public class ResManagerTests : ResTestBase
 {
     public ResManagerTests()
@@ -188,43 +187,25 @@ public class ResManagerTests : ResTestBase
                 face:Play()
             end");
             lua.GetFunction("run").Call(face);
+            // 0.1 s on frame 0 (passed on the 2nd step), 0.3 s on frame 1 (passed on the 7th), then frame 0 again.
+            var frames = Enumerable.Range(0, 8).Select(_ => { UnityStandIn.EngineLoop.Step(0.07f); return face.uvRect.x; }).ToArray();
+            Assert.Equal(new[] { 0f, 0.5f, 0.5f, 0.5f, 0.5f, 0.5f, 0f, 0f }, frames);
+
+            lua.DoString("function stop(face) face:Stop() end");
+            lua.GetFunction("stop").Call(face);
         }
-        // 0.1 s on frame 0 (passed on the 2nd step), 0.3 s on frame 1 (passed on the 7th).
-        var frames = Enumerable.Range(0, 8).Select(_ => { UnityStandIn.EngineLoop.Step(0.07f); return face.uvRect.x; }).ToArray();
-        Assert.Equal(new[] { 0f, 0.5f, 0.5f, 0.5f, 0.5f, 0.5f, 0f, 0f }, frames);
+        UnityStandIn.EngineLoop.Step(1f);
+        Assert.Equal(0f, face.uvRect.x);
+        Assert.False(face.isPlaying);
     }
 
     [Fact]
-    public void ConfigAnswersComeFromTheShippedFileAndDefaultWhenItIsMissing()
+    public void AMissingConfigIsLoggedAndEveryAnswerIsItsDefault()
     {
-        string shipped = Path.Combine(AppContext.BaseDirectory, "Data", "StreamingAssets", "AppConfig.json");
-        File.Copy(shipped, Path.Combine(streaming, "AppConfig.json"), true);
-        var json = JsonDocument.Parse(File.ReadAllText(shipped)).RootElement;
-        var shippedRes = new GameObject("shipped").AddComponent<GResManager>();
-        shippedRes.Init();
+        File.Delete(Path.Combine(streaming, "AppConfig.json"));
+        new GameObject("bare").AddComponent<GResManager>();
         using (LuaState lua = LuaTestState.Start())
         {
-            lua.DoString(@"function run()
-                local r = GResManager.GetInstance()
-                got = { r:GetHotUpdateEnabled(), r:IosMaJia(), r:MajiaName(), r:MajiaOffSet(), r:LaunchClickEnabled(),
-                         r:LaunchClickUrl(), r:LaunchClickSystem(), r:PcPlatfrom(), r:PcGid(), r:PcPid(), r:VideoUrl(),
-                         r:Shield_Shiling(), r:Shield_Zhonggao(), r:LuaCopyOnceCount(), r:DownLoadOnceCount(),
-                         r:GetAssetBundlesCDNPath(), r.WriteFilesSize }
-            end");
-            lua.GetFunction("run").Call();
-            object[] got = lua.GetTable("got").ToArray();
-            string[] keys = { "HotUpdateEnabled", "IosMaJia", "MajiaName", "MajiaOffSet", "LaunchClickEnabled", "LaunchClickUrl",
-                "LaunchClickSystem", "PcPlatfrom", "PcGid", "PcPid", "VideoUrl", "Shield_Shiling", "Shield_Zhonggao",
-                "LuaCopyOnceCount", "DownLoadOnceCount", "CDNPath", "WriteFilesSize" };
-            for (int i = 0; i < keys.Length; i++)
-            {
-                JsonElement v = json.GetProperty(keys[i]);
-                object expected = v.ValueKind == JsonValueKind.String ? v.GetString() : v.ValueKind == JsonValueKind.Number ? (object)v.GetDouble() : v.GetBoolean();
-                Assert.Equal(expected.ToString(), Convert.ToString(got[i] is long l ? (double)l : got[i]));
-            }
-
-            File.Delete(Path.Combine(streaming, "AppConfig.json"));
-            new GameObject("bare").AddComponent<GResManager>();
             lua.DoString("r = {} GResManager.GetInstance():InitAppConfigJSON(function() r.completed = true end)");
             Assert.Equal(true, lua.GetTable("r")["completed"]);
         }

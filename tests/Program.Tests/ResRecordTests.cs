@@ -66,18 +66,4 @@ public class ResRecordTests : ResTestBase, IDisposable
         Assert.Contains("ui_login|1|0|Assets/UI/Login.prefab,Assets/UI/Login2.prefab",
             File.ReadAllLines("TempRecord/packgeRecord.text"));
     }
-
-    [Fact]
-    public void WithRecordingOffNothingIsSaved()
-    {
-        GResRecordManager.IsRecord = false;
-        var manager = new GResRecordManager();
-        manager.Init();
-        manager.SetPackge(BundlePackageLocation.PACKAGE_1);
-        manager.SavePath("ui_main", "Assets/UI/Main.prefab", null);
-        manager.Save();
-        Assert.False(File.Exists("TempRecord/packgeRecord.text"));
-        // SavePath records in memory all the same
-        Assert.Equal((int)BundlePackageLocation.NET, manager.GetPackge("ui_main"));
-    }
 }

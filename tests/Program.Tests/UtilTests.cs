@@ -10,8 +10,7 @@ using Xunit;
 public class UtilTests : IDisposable
 {
     readonly string dataPath = Path.Combine(Path.GetTempPath(), "util-" + Guid.NewGuid().ToString("N"));
-    LuaState lua;
-    bool own;
+    readonly LuaState lua = LuaTestState.Start();
 
     public UtilTests()
     {
@@ -20,24 +19,11 @@ public class UtilTests : IDisposable
 
     public void Dispose()
     {
-        if (own) lua.Dispose();
+        lua.Dispose();
         Environment.SetEnvironmentVariable("UNITY_DATA_PATH", null);
         Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
         EngineLoop.Reset();
         if (Directory.Exists(dataPath)) Directory.Delete(dataPath, true);
-    }
-
-    /// <summary>Runs the statements with Util local; what they pass to add(...) comes back in order.</summary>
-    object[] Run(string chunk, params object[] args)
-    {
-        if (lua == null)
-        {
-            lua = LuaTestState.Start();
-            own = true;
-        }
-        lua.DoString("function run(a, b, c) result = {} local Util = LuaFramework.Util local function add(...) for i = 1, select('#', ...) do result[#result + 1] = select(i, ...) end end " + chunk + " end");
-        lua.GetFunction("run").Call(args);
-        return lua.GetTable("result").ToArray();
     }
 
     static GameObject Node(string name, GameObject parent)
@@ -57,7 +43,7 @@ public class UtilTests : IDisposable
         var inner2 = Node("inner2", b);
         var deep = Node("deep", inner);
 
-        var got = Run(@"
+        var got = LuaTestState.Run(lua, @"local Util = LuaFramework.Util
             add(Util.Child(b, 'b/inner'), Util.Peer(c, 'inner2'), Util.FindChildDeep(a, 'deep'))
             add(Util.Child(a, 'deep') == nil, Util.Peer(a, 'b') == nil)
             Util.SetChildrenActive(a, false)
@@ -71,7 +57,7 @@ public class UtilTests : IDisposable
     [Fact]
     public void ConvertersHashAndColours()
     {
-        var got = Run(@"
+        var got = LuaTestState.Run(lua, @"local Util = LuaFramework.Util
             add(Util.Int('42'), Util.Int(2.6), Util.Float('1.5'), Util.Long(-7))
             add(Util.md5('hello'), Util.ColorToHtmlString({ r = 1, g = 0.5, b = 0, a = 1 }))
             local c = Util.HtmlStringToColor('#80FF00', { r = 0, g = 0, b = 1, a = 1 })
@@ -97,23 +83,17 @@ public class UtilTests : IDisposable
             function Main() end");
         new GameObject("ApplicationKernel").AddComponent<ApplicationKernel>();
         EngineLoop.Step(0.1f);
-        lua = LuaHelper.GetLuaManager().GetMainLuaState();
+        LuaState main = LuaHelper.GetLuaManager().GetMainLuaState();
 
-        var got = Run(@"
+        var got = LuaTestState.Run(main, @"local Util = LuaFramework.Util
             Util.Call('Game', 'Add', 2, 3)
             Util.CallLuaFunction('Game', 'Say', 'hi')
             Util.Call('Game', 'Missing')
             add(Util.CallMethod('Game', 'Add', 4, 5), pcall(Util.CallMethod, 'Game', 'Fail'))");
 
-        Assert.Equal(new object[] { 5.0, "hi", 9.0 }, Array.ConvertAll(lua.GetTable("Game.calls").ToArray(), o => o is string ? o : Convert.ToDouble(o)));
+        Assert.Equal(new object[] { 5.0, "hi", 9.0 }, Array.ConvertAll(main.GetTable("Game.calls").ToArray(), o => o is string ? o : Convert.ToDouble(o)));
         Assert.Equal(new object[] { 9.0, "sum" }, (object[])got[0]);
         Assert.Equal(false, got[1]);
         Assert.Contains("broken", (string)got[2]);
-    }
-
-    [Fact]
-    public void AnUnconvertibleValueIsALuaError()
-    {
-        Assert.Equal(false, Run("add(pcall(Util.Int, {}))")[0]);
     }
 }

@@ -7,7 +7,7 @@ using UnityEngine.UI;
 using UnityStandIn;
 using Xunit;
 
-// F8, F9 and the visual components Lua drives: rich label, marquee, HUD meshes, model panel and
+// F8 and the visual components Lua drives: rich label, marquee, HUD meshes, model panel and
 // the camera effects.
 public class VisualTests : IDisposable
 {
@@ -24,14 +24,6 @@ public class VisualTests : IDisposable
     {
         lua.Dispose();
         EngineLoop.Reset();
-    }
-
-    object[] Lua(string chunk, params object[] args)
-    {
-        lua.DoString("function run(...) result = table.pack((function(...) " + chunk + " end)(...)) end");
-        lua.GetFunction("run").Call(args);
-        LuaTable t = lua.GetTable("result");
-        return Enumerable.Range(1, Convert.ToInt32(t["n"])).Select(i => t[i]).ToArray();
     }
 
     static GameObject Ui(string name, Transform parent, float x, float y, float w, float h, params Type[] components)
@@ -59,7 +51,7 @@ public class VisualTests : IDisposable
         mesh.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shaders.Declare("Unlit/Texture"));
         var area = Ui("area", null, 300, 200, 200, 100);
 
-        Lua("local clip, area = ... clip:Init(area, 1, 2)", clip, area.transform);
+        LuaTestState.Run(lua, "local clip, area = ... clip:Init(area, 1, 2)", clip, area.transform);
         EngineLoop.Step(0.02f);
         var m = pr.materials;
         Assert.True(m[0].IsKeywordEnabled("UNITY_UI_CLIP_RECT"));
@@ -91,31 +83,11 @@ public class VisualTests : IDisposable
     }
 
     [Fact]
-    public void FaceAnimationFromLuaHoldsEachFrameForItsDurationAndLoops()
-    {
-        var face = Ui("face", null, 0, 0, 10, 10).AddComponent<Gear.FaceAnimateSprite>();
-        face.atlasInfo = Atlas("smile_0", "smile_1");
-        var data = new AnimateFrameData();
-        data.frameInfos.AddRange(Lua("return AnimateFrameInfo.New('smile_0', 0.1), AnimateFrameInfo.New('smile_1', 0.3)").Cast<AnimateFrameInfo>());
-        face.frameData = data;
-
-        Assert.Equal(true, Lua("local face = ... face:Play() return face.isPlaying", face)[0]);
-        var frames = Enumerable.Range(0, 8).Select(_ => { EngineLoop.Step(0.07f); return face.uvRect.x; }).ToArray();
-        // 0.1 s on frame 0 (passed on the 2nd step), 0.3 s on frame 1 (passed on the 7th), then frame 0 again.
-        Assert.Equal(new[] { 0f, 0.5f, 0.5f, 0.5f, 0.5f, 0.5f, 0f, 0f }, frames);
-
-        Lua("local face = ... face:Stop()", face);
-        EngineLoop.Step(1f);
-        Assert.Equal(0f, face.uvRect.x);
-        Assert.False(face.isPlaying);
-    }
-
-    [Fact]
     public void AnimateSpriteFromLuaStepsAtItsIntervalAndStopsOnTheLastFrameWithoutLoop()
     {
         var anim = Ui("anim", null, 0, 0, 10, 10).AddComponent<Gear.AnimateSprite>();
         anim.atlasInfo = Atlas("a", "b", "c");
-        Lua("local anim = ... anim.interval = 0.1 anim.loop = false anim.autoSize = true anim:Play()", anim);
+        LuaTestState.Run(lua, "local anim = ... anim.interval = 0.1 anim.loop = false anim.autoSize = true anim:Play()", anim);
         Assert.Equal(new Vector2(32, 32), anim.rectTransform.sizeDelta);
         EngineLoop.Step(0.25f);
         Assert.Equal(2f / 3f, anim.uvRect.x, 4);
@@ -124,10 +96,10 @@ public class VisualTests : IDisposable
         Assert.False(anim.isPlaying);
         Assert.Equal(2f / 3f, anim.uvRect.x, 4);
 
-        Lua("local anim = ... anim.frameRate = 20 anim.interval = 0 anim.loop = true anim:Play() anim:PlayFrame(9)", anim);
+        LuaTestState.Run(lua, "local anim = ... anim.frameRate = 20 anim.interval = 0 anim.loop = true anim:Play() anim:PlayFrame(9)", anim);
         EngineLoop.Step(0.11f);
         Assert.Equal((2f / 3f, 1f / 3f), (anim.uvRect.x, anim.uvRect.width), (a, b) => Math.Abs(a.Item1 - b.Item1) < 1e-5 && Math.Abs(a.Item2 - b.Item2) < 1e-5);
-        Lua("local anim = ... anim:ClearUV()", anim);
+        LuaTestState.Run(lua, "local anim = ... anim:ClearUV()", anim);
         Assert.Equal(new Rect(0f, 0f, 1f, 1f), anim.uvRect);
     }
 
@@ -140,7 +112,7 @@ public class VisualTests : IDisposable
         text.font = new Font("stand-in");
         text.fontSize = 20;
         var label = go.GetComponent<RichLabel>();
-        var r = Lua(@"local label = ... label.OnHrefClick:AddListener(function(href) clicked = href end)
+        var r = LuaTestState.Run(lua, @"local label = ... label.OnHrefClick:AddListener(function(href) clicked = href end)
             label.text = 'Go <a href=shop_1>[ff0000]shop[-]</a> now <img=coin>'
             return label.TextWidth, label.TextHeight, label:GetPreferredHeight(label.text, 60), label:GetPreferredHeight(label.text), label:GetPreferredWidth('[00ff00]ab[-]\ncde')", label);
         Assert.Equal(new object[] { 140.0, 20.0, 60.0, 20.0, 30.0 }, r);
@@ -155,7 +127,7 @@ public class VisualTests : IDisposable
             EngineLoop.Step(0.02f);
             Device.mouseButtons[0] = false;
             EngineLoop.Step(0.02f);
-            Assert.Equal(x == 350f ? "shop_1" : null, Lua("return clicked")[0]);
+            Assert.Equal(x == 350f ? "shop_1" : null, LuaTestState.Run(lua, "return clicked")[0]);
         }
     }
 
@@ -165,7 +137,7 @@ public class VisualTests : IDisposable
         var mask = Ui("mask", null, 0, 0, 200, 30);
         var textGo = Ui("text", mask.transform, 0, 0, 100, 30, typeof(Text));
         var roll = mask.AddComponent<RollText>();
-        Lua("local roll, mask, text = ... roll.isDefaultPlay = false roll.isChangeFade = true roll.speedTime = 100 roll.mask = mask roll.textTSF = text roll:PlayTween()",
+        LuaTestState.Run(lua, "local roll, mask, text = ... roll.isDefaultPlay = false roll.isChangeFade = true roll.speedTime = 100 roll.mask = mask roll.textTSF = text roll:PlayTween()",
             roll, mask.transform, textGo.transform);
         Assert.Equal(150f, textGo.transform.localPosition.x);
         Assert.Equal(0f, textGo.GetComponent<Text>().color.a);
@@ -177,7 +149,7 @@ public class VisualTests : IDisposable
         Assert.Equal(1f, textGo.GetComponent<Text>().color.a);
         EngineLoop.Step(1.5f);
         Assert.Equal(150f, textGo.transform.localPosition.x);
-        Lua("local roll = ... roll:StopPlayTween()", roll);
+        LuaTestState.Run(lua, "local roll = ... roll:StopPlayTween()", roll);
         EngineLoop.Step(0.5f);
         Assert.Equal(150f, textGo.transform.localPosition.x);
     }
@@ -192,7 +164,7 @@ public class VisualTests : IDisposable
         text.text = "<color=#ff0000>abcd</color>";
         var root = Ui("UderLine", go.transform, 0, 0, 200, 30);
         var line = Ui("Line_Image", root.transform, 0, 0, 10, 2);
-        Lua("local ul, root, line = ... ul.UderLine = root ul.Line_Image = line ul:SetUnderLine()", go.GetComponent<UnderLine>(), root, line);
+        LuaTestState.Run(lua, "local ul, root, line = ... ul.UderLine = root ul.Line_Image = line ul:SetUnderLine()", go.GetComponent<UnderLine>(), root, line);
         Assert.Equal(new Vector2(40, 2), ((RectTransform)line.transform).sizeDelta);
         Assert.Equal(new Vector3(-80, -14, 0), line.transform.localPosition);
         text.text = "";
@@ -210,7 +182,7 @@ public class VisualTests : IDisposable
         var tex = new Texture2D(64, 64);
         var font = new Font("stand-in");
         var fg = Sprite.Create(tex, new Rect(0, 32, 64, 32), new Vector2(0.5f, 0.5f));
-        var r = Lua(@"local owner, cam, hudCam, tex, font, fg = ...
+        var r = LuaTestState.Run(lua, @"local owner, cam, hudCam, tex, font, fg = ...
             hud = HUDBaseMesh.New(owner, cam, hudCam, 'hud')
             hud:AddMeshRenderer(tex, 1)
             hud:AddMeshRenderer(font, 0)
@@ -236,7 +208,7 @@ public class VisualTests : IDisposable
         Assert.Equal(new Vector2(1, 1), sprites.uv[6]);
         Assert.Equal(new[] { 4, 5, 6, 4, 6, 7 }, sprites.triangles.Skip(6).ToArray());
 
-        var again = Lua("name.position = { x = 0, y = 0, z = -20 } hud:ReleaseTemporary(blood) hud:Update() local b = hud:GetBloodTemporary() return rawequal(b, blood), b.value");
+        var again = LuaTestState.Run(lua, "name.position = { x = 0, y = 0, z = -20 } hud:ReleaseTemporary(blood) hud:Update() local b = hud:GetBloodTemporary() return rawequal(b, blood), b.value");
         Assert.Equal(new object[] { true, 1.0 }, again);
         Assert.Single(hud.contentList);
         Assert.Equal(0, sprites.vertexCount);
@@ -258,7 +230,7 @@ public class VisualTests : IDisposable
         vo.modelDatas.Add(new UIDrawModelData { modelId = 1, index = 0 });
         vo.modelDatas.Add(new UIDrawModelData { modelId = 1, index = 2, position = new Vector3(1, 0, 0), scale = new Vector3(2, 2, 2) });
 
-        var r = Lua(@"local vo, panel, window = ...
+        var r = LuaTestState.Run(lua, @"local vo, panel, window = ...
             vo.panelGameObject = panel vo.textureNodePath = 'Model/Tex' vo.defaultTextureSize = 256
             vo.lightIntensity = 2 vo.prefabKey = 'UI/Model' vo.prefabName = 'RolePanel'
             vo:ShowPanel(window)
@@ -273,7 +245,7 @@ public class VisualTests : IDisposable
         Assert.Equal(2f, light.intensity);
         Assert.False(panel.transform.Find("Scene").gameObject.activeSelf);
 
-        Lua("local vo = ... vo:ChangeTextureSize(128) vo:ChangeTextureSize(64, 32, false)", vo);
+        LuaTestState.Run(lua, "local vo = ... vo:ChangeTextureSize(128) vo:ChangeTextureSize(64, 32, false)", vo);
         Assert.Equal((64, 32), (cam.targetTexture.width, cam.targetTexture.height));
         Assert.Equal(new Vector2(128, 128), image.rectTransform.sizeDelta);
     }
@@ -282,7 +254,7 @@ public class VisualTests : IDisposable
     public void FirstMaterialFromLuaIsMadeForTheShaderNamed()
     {
         Shaders.Declare("Taro/ScreenWave");
-        var made = (Material)Lua("return TaroPostStuff.GetMaterial(nil, 'Taro/ScreenWave')")[0];
+        var made = (Material)LuaTestState.Run(lua, "return TaroPostStuff.GetMaterial(nil, 'Taro/ScreenWave')")[0];
         Assert.Equal("Taro/ScreenWave", made.shader.name);
     }
 
@@ -301,7 +273,7 @@ public class VisualTests : IDisposable
         Shaders.Declare("Taro/ScreenWave");
         Shaders.Declare("Taro/GaussianBlur");
         Shaders.Declare("Taro/FogWithDepth");
-        var r = Lua(@"local post, fog = ...
+        var r = LuaTestState.Run(lua, @"local post, fog = ...
             post:DoScreenWave() post.waveSpeed = 2 post.enableGaussianBlur = true post.gaussianIteration = 1
             post.gaussianDownSample = 4 fog.fogDensity = 0.5 fog.enableDebug = true
             return post.waveStartTime", post, fog);
