@@ -190,7 +190,7 @@ public class EnterFrameTimer : ITicker
                     if (_repeatCount > 0 && _repeatCount <= _currentCount)
                     {
                         // Stop runs before the last Run so the timer is already not running when
-                        // onTimer and onComplete fire; the loop still finishes remaining
+                        // onTimer and onComplete fire; the loop then ends without further
                         // iterations.
                         Stop();
                         Run();
@@ -198,6 +198,7 @@ public class EnterFrameTimer : ITicker
                         {
                             onComplete();
                         }
+                        break;
                     }
                     else
                     {

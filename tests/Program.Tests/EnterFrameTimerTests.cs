@@ -24,5 +24,15 @@ public class EnterFrameTimerTests
         Assert.Equal(new[] { 1, 2, 3 }, fires);
         Assert.False(timer.Running);
         Assert.Equal(1, timeOuts);
+
+        // A slow frame that passes more delays than fires remain ends the repeats at the count.
+        int lateFires = 0, lateCompletes = 0;
+        var late = new EnterFrameTimer(100, 2);
+        late.onTimer = () => lateFires++;
+        late.onComplete = () => lateCompletes++;
+        late.Start();
+        EngineLoop.Step(0.5f);
+        Assert.Equal(2, lateFires);
+        Assert.Equal(1, lateCompletes);
     }
 }
