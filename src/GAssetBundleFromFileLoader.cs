@@ -25,7 +25,7 @@ public class GAssetBundleFromFileLoader : GBaseLoader
         {
             if (_createRequest == null)
             {
-                return false;
+                return !_isAsync && _assetBundle != null;
             }
             return _createRequest.isDone;
         }

@@ -19,6 +19,7 @@ public class LoaderTests : ResTestBase
         sync.OnLoadComplete += l => opened = l.AssetBundle;
         sync.Load();
         Assert.Equal("hi", opened.LoadAsset<TextAsset>("hero").text);
+        Assert.Same(opened, sync.Content);
         opened.Unload(true);
 
         var async = new GAssetBundleFromFileLoader { Url = file };
