@@ -224,15 +224,16 @@ public class GAssetBundleLoader : GBaseLoader
             this.TotalLength = -1;
             return;
         }
-        this.CurWritePos = storage.Position;
         storage.EndWrite(asr);
+        long pos = storage.Position;
 
         // If Close has zeroed TotalLength in the meantime, the write chain stops here.
         if (this.TotalLength <= 0)
             return;
 
-        if (this.CurWritePos < this.TotalLength)
+        if (pos < this.TotalLength)
         {
+            this.CurWritePos = pos;
             this.StartWrite();
         }
         else
@@ -240,6 +241,7 @@ public class GAssetBundleLoader : GBaseLoader
             // After the last chunk, completion is left to OnTick, which sees CurWritePos reach
             // TotalLength.
             storage.Flush();
+            this.CurWritePos = pos;
         }
 
     }
