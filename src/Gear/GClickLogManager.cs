@@ -21,7 +21,7 @@ namespace Gear
         /// </summary>
         public static GClickLogManager GetInstance()
         {
-            if (_instance == null)
+            if ((object)_instance == null)
             {
                 _instance = new GClickLogManager();
             }
