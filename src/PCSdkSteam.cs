@@ -139,8 +139,8 @@ public class PCSdkSteam
 
 	public static string GetAppId(){
 		if (m_bInitialized) {
-			// This always returns the text of AppId_t.Invalid, not the running game's app ID.
-			AppId_t id = AppId_t.Invalid;
+			// This returns the text of the running game's app ID.
+			AppId_t id = SteamUtils.GetAppID();
 			return id.ToString();
 		}
 		return null;
