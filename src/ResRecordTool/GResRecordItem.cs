@@ -66,7 +66,7 @@ namespace ResRecordTool
             }
 
             m_filesList.Clear();
-            string[] slist = sArray[3].Split(',');
+            string[] slist = sArray[3] == "null" ? new string[0] : sArray[3].Split(',');
             for(int i = 0; i< slist.Length; i++)
             {
                 m_filesList.Add(slist[i]);
