@@ -32,10 +32,9 @@ public class SkipMotionCurveScriptableWrap
 			int num = LuaDLL.lua_gettop(L);
 			if (num == 0)
 			{
-				// Built with the constructor rather than ScriptableObject.CreateInstance; it is
-				// pushed through the UnityEngine.Object overload so Lua tracks it as a Unity
-				// object.
-				SkipMotionCurveScriptable obj = new SkipMotionCurveScriptable();
+				// Built with ScriptableObject.CreateInstance and pushed through the
+				// UnityEngine.Object overload so Lua tracks it as a Unity object.
+				SkipMotionCurveScriptable obj = ScriptableObject.CreateInstance<SkipMotionCurveScriptable>();
 				ToLua.Push(L, (UnityEngine.Object)obj);
 				result = 1;
 			}

@@ -3,5 +3,9 @@ namespace UnityEngine
 {
     public class ScriptableObject : Object
     {
+        public static T CreateInstance<T>() where T : ScriptableObject
+        {
+            return System.Activator.CreateInstance<T>();
+        }
     }
 }
