@@ -104,9 +104,8 @@ public class TaroPingPongPosition : MonoBehaviour
     {
         if (!useGroup)
         {
-            // swingSpeed scales the curve input, not the rate. With 2, the curve is read over 0 to
-            // 2 each second.
-            lerp = lerpCurve.Evaluate(Mathf.PingPong(Time.time + randTime, 1f) * swingSpeed);
+            // swingSpeed scales the rate. With 2, the curve is read over 0 to 1 twice as often.
+            lerp = lerpCurve.Evaluate(Mathf.PingPong(Time.time * swingSpeed + randTime, 1f));
             if (!worldSpace)
                 transform.localPosition = Vector3.Lerp(startPos, endPos, lerp);
             else transform.position = Vector3.Lerp(startPos, endPos, lerp);
@@ -115,7 +114,7 @@ public class TaroPingPongPosition : MonoBehaviour
         {
             for (int i = 0; i < groups.Length; i++)
             {
-                lerp = lerpCurve.Evaluate(Mathf.PingPong(Time.time + randtimes[i], 1f) * swingSpeed);
+                lerp = lerpCurve.Evaluate(Mathf.PingPong(Time.time * swingSpeed + randtimes[i], 1f));
                 if (!worldSpace)
                     groups[i].localPosition = Vector3.Lerp(startPs[i], endPs[i], lerp);
                 else groups[i].position = Vector3.Lerp(startPs[i], endPs[i], lerp);

@@ -44,6 +44,10 @@ public class SceneMotionTests
         EngineLoop.Step(1f);
         // At 1.25 s it comes back down through 0.75: 0.84375.
         Assert.Equal(new Vector3(1f, 0.84375f, 0f), bob.transform.localPosition);
+        // Twice the speed at 1.375 s reads the curve at PingPong(2.75) = 0.75, not past its end.
+        swing.swingSpeed = 2f;
+        EngineLoop.Step(0.125f);
+        Assert.Equal(new Vector3(1f, 0.84375f, 0f), bob.transform.localPosition);
     }
 
     [Fact]
