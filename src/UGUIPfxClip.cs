@@ -12,6 +12,7 @@ public class UGUIPfxClip : MonoBehaviour
     float m_halfHeight;
 
     List<Material> m_materialList = new List<Material>();
+    List<Material> m_createdMaterials = new List<Material>();
 
     RectTransform srTSF;
     float wRate = 1;
@@ -25,6 +26,7 @@ public class UGUIPfxClip : MonoBehaviour
         hRate = _hRate;
         // Cleared first so that calling Init again does not list materials twice.
         m_materialList.Clear();
+        m_createdMaterials.Clear();
         ParticleSystem[] ps = GetComponentsInChildren<ParticleSystem>();
         for (int i = 0, imax = ps.Length; i < imax; ++i)
         {
@@ -32,7 +34,9 @@ public class UGUIPfxClip : MonoBehaviour
             ParticleSystemRenderer r = p.GetComponent<ParticleSystemRenderer>();
             // The renderer's materials property gives per-renderer instances, so enabling the
             // keyword leaves shared assets untouched.
-            foreach (Material m in r.materials)
+            Material[] mats = r.materials;
+            m_createdMaterials.AddRange(mats);
+            foreach (Material m in mats)
             {
                 // Particles/Standard Unlit and Standard materials are left unclipped.
                 if (m != null && m.shader.name.Equals( "Particles/Standard Unlit"))
@@ -50,6 +54,7 @@ public class UGUIPfxClip : MonoBehaviour
         {
             MeshRenderer r = mRs[i];
             Material m = r.material;
+            m_createdMaterials.Add(m);
             m.EnableKeyword("UNITY_UI_CLIP_RECT");
             m_materialList.Add(m);
         }
@@ -72,6 +77,17 @@ public class UGUIPfxClip : MonoBehaviour
             // With no target rect the box is ±32767, so in practice nothing is clipped.
             _area.Set(-short.MaxValue, -short.MaxValue, short.MaxValue, short.MaxValue);
         }
+    }
+
+    void OnDestroy()
+    {
+        for (int i = 0; i < m_createdMaterials.Count; ++i)
+        {
+            if (m_createdMaterials[i] != null)
+                Destroy(m_createdMaterials[i]);
+        }
+        m_createdMaterials.Clear();
+        m_materialList.Clear();
     }
 
     void Update()

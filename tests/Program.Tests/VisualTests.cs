@@ -69,6 +69,11 @@ public class VisualTests : IDisposable
         clip.Init(null, 1, 1);
         EngineLoop.Step(0.02f);
         Assert.Equal(new Vector4(-32767f, -32767f, 32767f, 32767f), pr.materials[0].GetVector("_ClipRect"));
+
+        // Destroying the effect destroys the material copies made for it.
+        UnityEngine.Object.Destroy(fx);
+        EngineLoop.Step(0.02f);
+        Assert.True(m[0] == null && meshMaterial == null);
     }
 
     static AtlasInfo Atlas(params string[] names)
