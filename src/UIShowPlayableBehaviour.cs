@@ -50,6 +50,7 @@ public class UIShowPlayableBehaviour : PlayableBehaviour
                     func.Call(table, uiName);
                 }
             }
+            lua = null;
         }
     }
 }

@@ -74,18 +74,26 @@ public class TimelineTests : IDisposable
     }
 
     [Fact]
-    public void UIShowClipOpensTheScreenWhenTimeEntersAndHidesItWhenItLeaves()
+    public void UIShowClipOpensTheScreenWhenTimeEntersAndHidesItWhenItLeavesOrPauses()
     {
         UIShowPlayableAsset asset;
         TimelineAsset timeline = Timeline<UIShowPlayableTrack, UIShowPlayableAsset>(0.5, out asset);
         asset.uiName = "Bag";
         asset.uiParams[0] = "a";
         asset.uiParams[3] = "d";
-        Director(timeline);
+        PlayableDirector director = Director(timeline);
 
         string afterOpen = "OpenUI Bag,a,,,d";
         string afterHide = afterOpen + " | HideUI Bag";
         Assert.Equal(string.Join(" / ", "", afterOpen, afterOpen, afterOpen, afterOpen, afterHide, afterHide), Frames(7));
+
+        // Paused inside the clip and played on, it opens the screen again.
+        director.Play();
+        Frames(3);
+        director.Pause();
+        director.Play();
+        Frames(1);
+        Assert.Equal(afterHide + " | " + afterHide + " | " + afterOpen, Calls());
     }
 
     [Fact]
