@@ -56,7 +56,7 @@ public class UIDrawModelPanelVOWrap
 			// A constructor with arguments is rejected, so scripts must call New() with nothing.
 			if (count == 0)
 			{
-				UIDrawModelPanelVO obj = new UIDrawModelPanelVO();
+				UIDrawModelPanelVO obj = ScriptableObject.CreateInstance<UIDrawModelPanelVO>();
 				ToLua.Push(L, obj);
 				return 1;
 			}
