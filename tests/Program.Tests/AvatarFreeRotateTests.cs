@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// F10: a press that begins on the avatar's collider and a drag turn it about Y.
+// Avatar rotation: a press that begins on the avatar's collider and a drag turn it about Y.
 public class AvatarFreeRotateTests
 {
     public AvatarFreeRotateTests()

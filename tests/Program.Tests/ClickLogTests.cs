@@ -4,8 +4,8 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// B4 from the boot: the kernel makes the resource and click managers, and the launch click goes to
-// the stats server only when the config turns logging on.
+// Click logging from the boot: the kernel makes the resource and click managers, and the launch
+// click goes to the stats server only when the config turns logging on.
 public class ClickLogTests : ResTestBase
 {
     public ClickLogTests() : base(null)

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityStandIn;
 using Xunit;
 
-// J1: millisecond timers polled each frame through TickRunner.
+// Millisecond timers polled each frame through TickRunner.
 public class EnterFrameTimerTests
 {
     public EnterFrameTimerTests()

@@ -7,8 +7,8 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// A5, GFile (from Lua as scripts call it, with Lua functions as the callbacks) and
-// the boot's extraction and hot update. The CDN is a web server on 127.0.0.1 with version 1.0.1,
+// The bundle file-list record, GFile (from Lua as scripts call it, with Lua functions as the
+// callbacks) and the boot's extraction and hot update. The CDN is a web server on 127.0.0.1 with version 1.0.1,
 // where "hero" changed and "ui" did not; the app ships 1.0.0 with both.
 public class HotUpdateTests : ResTestBase, IDisposable
 {

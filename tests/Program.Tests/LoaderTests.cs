@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// A1-A4: bundle files opened, fetched, read and counted; GLoaderQueue.
+// Bundle files opened, fetched, read and counted; GLoaderQueue.
 public class LoaderTests : ResTestBase
 {
     [Fact]

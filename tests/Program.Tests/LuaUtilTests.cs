@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// I1-I4: LuaUtil from Lua, as the scripts call it.
+// LuaUtil from Lua, as the scripts call it.
 public class LuaUtilTests : IDisposable
 {
     readonly LuaState lua;

@@ -5,8 +5,8 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// D1 and D2 from Lua: the Android bridge reaches the current activity's Java methods; the iOS
-// bridge of a build with no iOS SDK.
+// The mobile bridges from Lua: the Android bridge reaches the current activity's Java methods;
+// the iOS bridge of a build with no iOS SDK.
 public class MobileBridgeTests : IDisposable
 {
     public void Dispose()

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// The plug-in types that the first commit's wraps hand to Lua, used as scripts use them.
+// The plug-in types that the game's wraps hand to Lua, used as scripts use them.
 public class PluginBindingsFromLuaTests
 {
     [Fact]

@@ -17,7 +17,7 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// C1-C11: the kernel's InitPublishProxy logs in through the adapter the app config names. The
+// Publisher logins: the kernel's InitPublishProxy logs in through the adapter the app config names. The
 // launchers' stand-ins read the process's own environment and command line, so those runs are the
 // example (the kernel's start) as a child process with the launcher's variables and arguments; it
 // quits the player after EXAMPLE_FRAMES frames (2 unless a test's variables say otherwise).

@@ -5,7 +5,8 @@ using LuaInterface;
 using UnityEngine;
 using Xunit;
 
-// GRes from Lua as scripts call it, the app config, A7, A8 and F9 (face frames from a bundle).
+// GRes from Lua as scripts call it, the app config, sprites by path, skip-motion curves and face
+// frames from a bundle.
 public class ResManagerTests : ResTestBase
 {
     public ResManagerTests()
@@ -144,7 +145,7 @@ public class ResManagerTests : ResTestBase
         Assert.Equal(new Rect(32, 0, 32, 16), res.LoadSpriteInAtlas("ui/atlas", "common", "bar").rect);
         Assert.Null(res.LoadSpriteInAtlas("ui/atlas", "common", "none"));
         Assert.Equal(new Vector4(1, 2, 3, 4), res.LoadSpriteWithBorder("ui/icon/hero", new Vector4(1, 2, 3, 4)).border);
-        // A7
+        // A sprite by its path.
         Assert.Equal(8f, AtlasSpriteManager.Instance.GetSprite("ui/icon/hero").rect.width);
     }
 

@@ -6,7 +6,7 @@ using ResRecordTool;
 using UnityStandIn;
 using Xunit;
 
-// A6, in a working folder of its own, with the app config's record switch on.
+// Bundle package records, in a working folder of its own, with the app config's record switch on.
 public class ResRecordTests : ResTestBase, IDisposable
 {
     readonly string oldDir = Directory.GetCurrentDirectory();

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// F7 and F10 from Lua, through their wraps.
+// The raycast flag and the avatar rotation from Lua, through their wraps.
 public class SceneComponentsFromLuaTests
 {
     [Fact]

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-// G1-G4: the scene components, driven by the stand-in's frame step.
+// The scene components, driven by the stand-in's frame step.
 public class SceneMotionTests
 {
     public SceneMotionTests()

@@ -9,7 +9,7 @@ using UnityEngine.Timeline;
 using UnityStandIn;
 using Xunit;
 
-// H1-H3: timeline clips call TimelineUtil in the kernel's Lua state.
+// Timeline clips call TimelineUtil in the kernel's Lua state.
 public class TimelineTests : IDisposable
 {
     readonly string dataPath = Path.Combine(Path.GetTempPath(), "timeline-" + Guid.NewGuid().ToString("N"));

@@ -9,8 +9,8 @@ using UnityEngine.UI;
 using UnityStandIn;
 using Xunit;
 
-// F1-F6 and the click buttons: pointer events from the mouse through the EventSystem, frames
-// through the engine step.
+// Carousels, hover and click buttons, map and model clicks: pointer events from the mouse through
+// the EventSystem, frames through the engine step.
 public class UiInputTests : IDisposable
 {
     readonly string dataPath = Path.Combine(Path.GetTempPath(), "ui-" + Guid.NewGuid().ToString("N"));

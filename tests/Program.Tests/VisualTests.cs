@@ -7,8 +7,8 @@ using UnityEngine.UI;
 using UnityStandIn;
 using Xunit;
 
-// F8 and the visual components Lua drives: rich label, marquee, HUD meshes, model panel and
-// the camera effects.
+// The effect clip and the visual components Lua drives: rich label, marquee, HUD meshes, model
+// panel and the camera effects.
 public class VisualTests : IDisposable
 {
     readonly LuaState lua;

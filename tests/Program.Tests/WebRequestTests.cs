@@ -4,7 +4,7 @@ using LuaInterface;
 using UnityEngine;
 using Xunit;
 
-// B1-B3: text, texture, sprite and HTTP requests through GWebManager, from Lua as scripts call it,
+// Text, texture, sprite and HTTP requests through GWebManager, from Lua as scripts call it,
 // with Lua functions as the callbacks.
 public class WebRequestTests : ResTestBase
 {

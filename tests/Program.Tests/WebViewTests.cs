@@ -7,7 +7,7 @@ using UnityStandIn;
 using Xunit;
 using ZenFulcrum.EmbeddedBrowser;
 
-// E1 and E2: the local web platform page in the embedded browser reaches the game's Lua (the kernel's
+// The local web platform page in the embedded browser reaches the game's Lua (the kernel's
 // state) and the functions the views register for it.
 public class WebViewTests : IDisposable
 {
