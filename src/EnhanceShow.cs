@@ -18,7 +18,7 @@ public class EnhanceShow : MonoBehaviour
     /// Init builds exactly this many cards and reads itemData[i] and itemImgData[i] for each, so
     /// both lists need at least seven entries.
     /// </summary>
-    private int num = 7;
+    private int cardCount = 7;
 
     public List<string> itemData = new List<string>();
     public List<object> itemImgData = new List<object>();
@@ -88,7 +88,7 @@ public class EnhanceShow : MonoBehaviour
 
     public void Init()
     {
-        for (int i = 0; i < num; i++)
+        for (int i = 0; i < cardCount; i++)
         {
             var obj = GameObject.Instantiate(prefabObj);
             obj.SetActive(true);
@@ -134,9 +134,9 @@ public class EnhanceShow : MonoBehaviour
         
     }
 
-    public void InitDataItemImgData(object dataStr)
+    public void InitDataItemImgData(object imgData)
     {
-        itemImgData.Add(dataStr);
+        itemImgData.Add(imgData);
     }
 
     public void UpdateDataItemData(int index, string dataStr)
