@@ -8,7 +8,7 @@ public class GClickEventDispatcher : MonoBehaviour, IPointerClickHandler, IBegin
     public PhysicsRaycaster phyRay = null;    //射线投射器
     public EventSystem targetEevntSys;        //另外的碰撞检测器，如果phyRay为空，判断另外的这个
     private bool isDown = false;
-    private bool isDownSen = false;
+    private bool isDragging = false;
     private float lastIsDownTime;
     private float delay = 0.6f;
     private List<RaycastResult> raycastResults = new List<RaycastResult>();
@@ -28,7 +28,7 @@ public class GClickEventDispatcher : MonoBehaviour, IPointerClickHandler, IBegin
     public void OnPointerClick(PointerEventData eventData)
     {
         // Taps during a drag are ignored until OnEndDrag clears the flag.
-        if (isDownSen)
+        if (isDragging)
         {
             return;
         }
@@ -67,16 +67,16 @@ public class GClickEventDispatcher : MonoBehaviour, IPointerClickHandler, IBegin
     //开始拖动
     public void OnBeginDrag(PointerEventData eventData)
     {
-        isDownSen = true;
+        isDragging = true;
     }
     //拖动
     public void OnDrag(PointerEventData eventData)
     {
-        isDownSen = true;
+        isDragging = true;
     }
     //结束拖动
     public void OnEndDrag(PointerEventData eventData)
     {
-        isDownSen = false;
+        isDragging = false;
     }
 }
