@@ -174,16 +174,16 @@ public class EnterFrameTimer : ITicker
             if ((_currentTime - _startTime) >= _delay)
             {
                 //总共需要执行的次数
-                int loopTime = 1;
+                int loopCount = 1;
                 //是否自动运行的计时器
                 if (_delay > 0)
                 {
                     // Number of whole delays elapsed, e.g. 250 ms since start with a 100 ms delay
                     // gives 2 fires this frame.
-                    loopTime = (int)(Mathf.Floor((float)((_currentTime - _startTime) / _delay)));
+                    loopCount = (int)(Mathf.Floor((float)((_currentTime - _startTime) / _delay)));
                 }
                 //根据调用的次数执行
-                for (int i = 0; i < loopTime; i++)
+                for (int i = 0; i < loopCount; i++)
                 {
                     _currentCount++;
                     //如果有重复次数，并且触发次数已达到或超过重复次数
