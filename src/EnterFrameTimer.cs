@@ -224,18 +224,18 @@ public class EnterFrameTimer : ITicker
     public static EnterFrameTimer SetTimeOut(uint delay, OnTimeOutDelegate OnTimeOut)
     {
         // Repeat count 1 makes the timer fire once, then raise onComplete.
-        EnterFrameTimer _mTimer = new EnterFrameTimer(delay, 1);
-        _mTimer.onComplete = delegate
+        EnterFrameTimer timer = new EnterFrameTimer(delay, 1);
+        timer.onComplete = delegate
         {
             //清理所属 回收对象
-            _mTimer.Stop();
+            timer.Stop();
             if (OnTimeOut != null)
                 OnTimeOut();
             // Dispose clears both delegates, so the returned timer fires nothing afterwards.
-            _mTimer.Dispose();
-            _mTimer = null;
+            timer.Dispose();
+            timer = null;
         };
-        _mTimer.Start();
-        return _mTimer;
+        timer.Start();
+        return timer;
     }
 }
