@@ -89,22 +89,22 @@ public class ExpWallMove : MonoBehaviour {
     /// </summary>
     Vector3 CalcLastPosX()
     {
-        float tempX = 0f;
-        float tempW = 0f;
+        float rearX = 0f;
+        float rearWidth = 0f;
         Transform itemTsf;
         for(int i = 0; i < count; i++)
         {
             itemTsf = wallList[i];
             // The width taken is the rearmost wall's own width, not the wrapped wall's, so the gap
             // depends on the wall it lands behind.
-            if(itemTsf.localPosition.x <= tempX)
+            if(itemTsf.localPosition.x <= rearX)
             {
-                tempX = itemTsf.localPosition.x;
-                tempW = wallWidthList[i];
+                rearX = itemTsf.localPosition.x;
+                rearWidth = wallWidthList[i];
             }
         }
         // The other two axes are reset to 0, which drops any offset the wall had on them.
-        return new Vector3(tempX - tempW, 0, 0);
+        return new Vector3(rearX - rearWidth, 0, 0);
     }
 
     // 移动Y方向
@@ -125,19 +125,19 @@ public class ExpWallMove : MonoBehaviour {
     /// </summary>
     Vector3 CalcLastPosY()
     {
-        float tempY = 0f;
-        float tempW = 0f;
+        float rearY = 0f;
+        float rearWidth = 0f;
         Transform itemTsf;
         for (int i = 0; i < count; i++)
         {
             itemTsf = wallList[i];
-            if (itemTsf.localPosition.y <= tempY)
+            if (itemTsf.localPosition.y <= rearY)
             {
-                tempY = itemTsf.localPosition.y;
-                tempW = wallWidthList[i];
+                rearY = itemTsf.localPosition.y;
+                rearWidth = wallWidthList[i];
             }
         }
-        return new Vector3(0, tempY - tempW, 0);
+        return new Vector3(0, rearY - rearWidth, 0);
     }
 
     // 移动Z方向
@@ -158,18 +158,18 @@ public class ExpWallMove : MonoBehaviour {
     /// </summary>
     Vector3 CalcLastPosZ()
     {
-        float tempZ = 0f;
-        float tempW = 0f;
+        float rearZ = 0f;
+        float rearWidth = 0f;
         Transform itemTsf;
         for (int i = 0; i < count; i++)
         {
             itemTsf = wallList[i];
-            if (itemTsf.localPosition.z <= tempZ)
+            if (itemTsf.localPosition.z <= rearZ)
             {
-                tempZ = itemTsf.localPosition.z;
-                tempW = wallWidthList[i];
+                rearZ = itemTsf.localPosition.z;
+                rearWidth = wallWidthList[i];
             }
         }
-        return new Vector3(0, 0, tempZ - tempW);
+        return new Vector3(0, 0, rearZ - rearWidth);
     }
 }
