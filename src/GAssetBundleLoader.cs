@@ -50,7 +50,7 @@ public class GAssetBundleLoader : GBaseLoader
         else
         {
             LoadStep ++;
-            StarLoad();
+            StartLoad();
         }
     }
 
@@ -95,11 +95,11 @@ public class GAssetBundleLoader : GBaseLoader
         }
         LoadStep = 1;
         LoadedProgress = 0;
-        StarLoad();
+        StartLoad();
         base.Load();
     }
 
-    protected void StarLoad()
+    protected void StartLoad()
     {
         if (LoadStep == 1)
         {
