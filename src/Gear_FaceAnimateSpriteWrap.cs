@@ -168,7 +168,7 @@ public static void Register(LuaState L)
             Gear.FaceAnimateSprite faceAnimateSprite = (Gear.FaceAnimateSprite)result;
             // CheckObject raises a Lua error if argument 2 is not an AnimateFrameData; a nil value
             // may still get through and clear the field.
-            AnimateFrameData frameData = (AnimateFrameData)((object)ToLua.CheckObject<AnimateFrameData>(L, 2));
+            AnimateFrameData frameData = (AnimateFrameData)ToLua.CheckObject<AnimateFrameData>(L, 2);
             faceAnimateSprite.frameData = frameData;
             result2 = 0;
         }
