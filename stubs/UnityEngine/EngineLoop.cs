@@ -127,19 +127,19 @@ namespace UnityStandIn
 
         static void RenderImages()
         {
-            var image = new[] { typeof(RenderTexture), typeof(RenderTexture) };
+            var parameters = new[] { typeof(RenderTexture), typeof(RenderTexture) };
             foreach (var go in GameObject.scene.ToArray())
             {
                 var cam = go.activeInHierarchy ? go.GetComponent<Camera>() : null;
                 if (cam == null || !cam.enabled) continue;
                 var effects = go.components.FindAll(c => c is MonoBehaviour mb && mb.started && StillRunning(mb)
-                    && mb.GetType().GetMethod("OnRenderImage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, image, null) != null);
+                    && mb.GetType().GetMethod("OnRenderImage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, parameters, null) != null);
                 var source = RenderTexture.GetTemporary(Screen.width, Screen.height, 24, RenderTextureFormat.Default, RenderTextureReadWrite.Default);
                 for (int i = 0; i < effects.Count; i++)
                 {
                     var destination = i == effects.Count - 1 ? cam.targetTexture
                         : RenderTexture.GetTemporary(Screen.width, Screen.height, 0, RenderTextureFormat.Default, RenderTextureReadWrite.Default);
-                    ((MonoBehaviour)effects[i]).Send("OnRenderImage", image, new object[] { source, destination });
+                    ((MonoBehaviour)effects[i]).Send("OnRenderImage", parameters, new object[] { source, destination });
                     RenderTexture.ReleaseTemporary(source);
                     source = destination;
                 }
