@@ -240,7 +240,7 @@ namespace UnityEngine
             }
         }
 
-        static readonly JsonSerializerOptions values = new JsonSerializerOptions { Converters = { new JsonStringEnumConverter() } };
+        static readonly JsonSerializerOptions valueOptions = new JsonSerializerOptions { Converters = { new JsonStringEnumConverter() } };
 
         // JSON into a value of type: an object's members into obj's public fields of that name (a
         // nested object is made without a constructor when obj is null), an array into a new list.
@@ -252,7 +252,7 @@ namespace UnityEngine
                 foreach (var item in json.EnumerateArray()) list.Add(Read(item, type.GetGenericArguments()[0], null));
                 return list;
             }
-            if (json.ValueKind != JsonValueKind.Object) return json.Deserialize(type, values);
+            if (json.ValueKind != JsonValueKind.Object) return json.Deserialize(type, valueOptions);
             obj = obj ?? RuntimeHelpers.GetUninitializedObject(type);
             foreach (var member in json.EnumerateObject())
             {
