@@ -104,20 +104,20 @@ namespace Gear
             if (!Enabeld) return;
             if (!isInitSuccess) return;
 
-            string debug = string.Empty;
+            string param = string.Empty;
             for (int i = 0; i < args.Length; ++i)
             {
-                if (string.IsNullOrEmpty(debug))
+                if (string.IsNullOrEmpty(param))
                 {
-                    debug = args[i].ToString();
+                    param = args[i].ToString();
                 }
                 else
                 {
-                    debug = debug + "," + args[i].ToString();
+                    param = param + "," + args[i].ToString();
                 }
             }
 
-            string clickUrl = clickLogUrl + "&type=" + (int)clickType + "&param=" + debug;
+            string clickUrl = clickLogUrl + "&type=" + (int)clickType + "&param=" + param;
             GWebManager.GetInstance().RequestTextAsync(clickUrl, null, null);
         }
 
