@@ -22,30 +22,30 @@ namespace Gear
         /// </summary>
         public bool Parse(string s)
         {
-            string[] dStrings = s.Split('|');
-            if (dStrings.Length < 5)
+            string[] fields = s.Split('|');
+            if (fields.Length < 5)
             {
                 return false;
             }
 
-            name = dStrings[0];
+            name = fields[0];
 
             long byteSize = 0;
-            if (long.TryParse(dStrings[1], out byteSize))
+            if (long.TryParse(fields[1], out byteSize))
             {
                 this.byteSize = byteSize;
             }
 
-            crcOrMD5Hash = dStrings[2];
+            crcOrMD5Hash = fields[2];
 
             int location = 0;
-            if (int.TryParse(dStrings[3], out location))
+            if (int.TryParse(fields[3], out location))
             {
                 this.location = (BundleStorageLocation)location;
             }
 
             int package = 0;
-            if (int.TryParse(dStrings[4], out package))
+            if (int.TryParse(fields[4], out package))
             {
                 this.package = (BundlePackageLocation)package;
             }
