@@ -23,9 +23,7 @@ public class JProxy
     /// <param name="className"></param>
     public static AndroidJavaClass GetJavaClass(string className)
     {
-        AndroidJavaClass Player = new AndroidJavaClass (className);
-        
-        return Player;
+        return new AndroidJavaClass (className);
     }
 
     /// <summary> 获取静态字段实例 </summary>
