@@ -78,10 +78,10 @@ public class HUDBaseMesh
     /// Makes the object holding the meshes, named text, under behaviour; reqDepth is the sorting
     /// order the meshes are drawn at.
     /// </summary>
-    public HUDBaseMesh(GameObject behaviour, Camera cam, Camera cam2, string text, int reqDepth)
+    public HUDBaseMesh(GameObject behaviour, Camera sceneCam, Camera hudCam, string text, int reqDepth)
     {
-        sceneCamera = cam;
-        camera = cam2;
+        sceneCamera = sceneCam;
+        camera = hudCam;
         _reqDepth = reqDepth;
         _root = new GameObject(text);
         _root.transform.SetParent(behaviour.transform, false);
