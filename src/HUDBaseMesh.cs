@@ -88,26 +88,26 @@ public class HUDBaseMesh
     }
 
     /// <summary>
-    /// The mesh for text, drawn with the font's material, res orders above reqDepth.
+    /// The mesh for text, drawn with the font's material, orderOffset orders above reqDepth.
     /// </summary>
-    public void AddMeshRenderer(Font ft, int res)
+    public void AddMeshRenderer(Font ft, int orderOffset)
     {
         font = ft;
-        _textMesh = AddMesh("text", ft.material, res);
+        _textMesh = AddMesh("text", ft.material, orderOffset);
     }
 
     /// <summary>
-    /// The mesh for sprites, blood bars and numbers, drawn with the atlas texture, res orders
+    /// The mesh for sprites, blood bars and numbers, drawn with the atlas texture, orderOffset orders
     /// above reqDepth.
     /// </summary>
-    public void AddMeshRenderer(Texture2D tex, int res)
+    public void AddMeshRenderer(Texture2D tex, int orderOffset)
     {
         Material material = new Material(Shader.Find("UI/Default"));
         material.mainTexture = tex;
-        _spriteMesh = AddMesh("sprite", material, res);
+        _spriteMesh = AddMesh("sprite", material, orderOffset);
     }
 
-    private MeshFilter AddMesh(string name, Material material, int res)
+    private MeshFilter AddMesh(string name, Material material, int orderOffset)
     {
         GameObject go = new GameObject(name);
         go.transform.SetParent(_root.transform, false);
@@ -115,7 +115,7 @@ public class HUDBaseMesh
         filter.mesh = new Mesh();
         MeshRenderer renderer = go.AddComponent<MeshRenderer>();
         renderer.sharedMaterial = material;
-        renderer.sortingOrder = _reqDepth + res;
+        renderer.sortingOrder = _reqDepth + orderOffset;
         return filter;
     }
 
