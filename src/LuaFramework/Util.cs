@@ -64,9 +64,9 @@ namespace LuaFramework
             return Child(go.transform, subnode);
         }
 
-        public static GameObject Child(Transform go, string subnode)
+        public static GameObject Child(Transform trans, string subnode)
         {
-            Transform tran = go.Find(subnode);
+            Transform tran = trans.Find(subnode);
             return tran == null ? null : tran.gameObject;
         }
 
@@ -76,9 +76,9 @@ namespace LuaFramework
             return Peer(go.transform, subnode);
         }
 
-        public static GameObject Peer(Transform go, string subnode)
+        public static GameObject Peer(Transform trans, string subnode)
         {
-            return go.parent == null ? null : Child(go.parent, subnode);
+            return trans.parent == null ? null : Child(trans.parent, subnode);
         }
 
         /// <summary>The first descendant named name, depth first in child order, or null.</summary>
@@ -283,18 +283,18 @@ namespace LuaFramework
             return sb.ToString();
         }
 
-        /// <summary>Destroys every child of go.</summary>
-        public static void ClearChild(Transform go)
+        /// <summary>Destroys every child of trans.</summary>
+        public static void ClearChild(Transform trans)
         {
-            foreach (Transform child in go)
+            foreach (Transform child in trans)
             {
                 UnityEngine.Object.Destroy(child.gameObject);
             }
         }
 
-        public static void ClearChildImmediate(Transform go)
+        public static void ClearChildImmediate(Transform trans)
         {
-            foreach (Transform child in go)
+            foreach (Transform child in trans)
             {
                 UnityEngine.Object.DestroyImmediate(child.gameObject);
             }
