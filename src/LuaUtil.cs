@@ -1190,9 +1190,9 @@ public class LuaUtil
         z = vec3.z;
     }
 
-    public static void WorldToScreenPointByGameObject(GameObject go, GameObject tsf, out float x, out float y, out float z)
+    public static void WorldToScreenPointByGameObject(GameObject go, GameObject target, out float x, out float y, out float z)
     {
-        if (go == null || tsf == null)
+        if (go == null || target == null)
         {
             x = 0;
             y = 0;
@@ -1209,7 +1209,7 @@ public class LuaUtil
             return;
         }
 
-        Vector3 vec3 = cam.WorldToScreenPoint(tsf.transform.position);
+        Vector3 vec3 = cam.WorldToScreenPoint(target.transform.position);
         x = vec3.x;
         y = vec3.y;
         z = vec3.z;
@@ -1231,9 +1231,9 @@ public class LuaUtil
         z = vec3.z;
     }
 
-    public static void WorldToScreenPointByCameraGameObject(Camera cam, GameObject tsf, out float x, out float y, out float z)
+    public static void WorldToScreenPointByCameraGameObject(Camera cam, GameObject target, out float x, out float y, out float z)
     {
-        if (cam == null || tsf == null)
+        if (cam == null || target == null)
         {
             x = 0;
             y = 0;
@@ -1241,7 +1241,7 @@ public class LuaUtil
             return;
         }
 
-        Vector3 vec3 = cam.WorldToScreenPoint(tsf.transform.position);
+        Vector3 vec3 = cam.WorldToScreenPoint(target.transform.position);
         x = vec3.x;
         y = vec3.y;
         z = vec3.z;
