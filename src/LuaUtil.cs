@@ -1337,7 +1337,7 @@ public class LuaUtil
             // all areas (-1). A hit on a roof or prop more than 1 unit from any walkable surface
             // is rejected even though the ray found it. The returned height is the nav mesh's y,
             // not the collider's, so the two can differ slightly.
-            bool isNavResult = NavMesh.SamplePosition(rayHit.point, out navHit, 1, -1);
+            bool isNavResult = NavMesh.SamplePosition(rayHit.point, out navHit, 1, NavMesh.AllAreas);
             if (isNavResult)
             {
                 return navHit.position.y;
@@ -1360,7 +1360,7 @@ public class LuaUtil
         bool isRayResult = Physics.Raycast(outPos, Vector3.down, out rayHit, Mathf.Infinity, layerMask);
         if (isRayResult)
         {
-            bool isNavResult = NavMesh.SamplePosition(rayHit.point, out navHit, 1, -1);
+            bool isNavResult = NavMesh.SamplePosition(rayHit.point, out navHit, 1, NavMesh.AllAreas);
             if (isNavResult)
             {
                 outY = navHit.position.y;
