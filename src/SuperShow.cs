@@ -10,7 +10,7 @@ public class SuperShow : MonoBehaviour
 
     private SuperScrollView m_superScrollView;
     public Transform m_ScrollView;
-    private int num = 7; 
+    private int itemCount = 7; 
 
     public  List<string> itemData = new List<string>();
 
@@ -55,31 +55,31 @@ public class SuperShow : MonoBehaviour
 
     public void Init()
     { 
-        // itemData and itemImgData need at least num entries each, queued through the InitData
+        // itemData and itemImgData need at least itemCount entries each, queued through the InitData
         // methods. With fewer, the indexing below throws.
-        for (int i = 0; i < num; i++)
+        for (int i = 0; i < itemCount; i++)
         {
 
-            GameObject a= GameObject.Instantiate(prefabObj);
+            GameObject itemObj= GameObject.Instantiate(prefabObj);
            
-            a.SetActive(true);
-            a.name = i.ToString();
+            itemObj.SetActive(true);
+            itemObj.name = i.ToString();
 
-            ItemObjList.Add(a);
-            CDragOnCard c = a.AddComponent<CDragOnCard>();
-            c.OnDragCallBack = (del) =>
+            ItemObjList.Add(itemObj);
+            CDragOnCard drag = itemObj.AddComponent<CDragOnCard>();
+            drag.OnDragCallBack = (del) =>
             {
                 SuperScrollView.GetInstance().isdrag = true;
                 SuperScrollView.GetInstance().delx = del.x;
                 SuperScrollView.GetInstance().OnDragCallBack();
             };
-            c.EndDragCallBack = (pos) =>
+            drag.EndDragCallBack = (pos) =>
             {
                 SuperScrollView.GetInstance().isdrag = false;
                 this.m_superScrollView.OnEndDragCallBack();
             };
 
-            EnhanceItem item = a.AddComponent<EnhanceItem>();
+            EnhanceItem item = itemObj.AddComponent<EnhanceItem>();
             item.data = itemData[i];
             item.Imgdata = itemImgData[i];
             // The scroll view index is zero-based, while item.Init below gets the one-based number
@@ -105,9 +105,9 @@ public class SuperShow : MonoBehaviour
         itemData.Add(dataStr);
     }
 
-    public void InitDataItemImgData(object dataStr)
+    public void InitDataItemImgData(object imgData)
     {
-        itemImgData.Add(dataStr);
+        itemImgData.Add(imgData);
     }
     public void UpdateDataItemData(int index, string dataStr)
     {
