@@ -44,32 +44,32 @@ namespace ResRecordTool
         /// </summary>
         public bool Parse(string srcstr)
         {
-            string[] sArray = srcstr.Split('|');
+            string[] fields = srcstr.Split('|');
 
-            if(string.IsNullOrEmpty(sArray[0]) || sArray.Length < 4)
+            if(string.IsNullOrEmpty(fields[0]) || fields.Length < 4)
             {
                 return false;
             }
 
-            bundleName = sArray[0];
+            bundleName = fields[0];
 
             int intV = 0;
-            if(int.TryParse(sArray[1],out intV))
+            if(int.TryParse(fields[1],out intV))
             {
                 currPack = (BundlePackageLocation)intV;
             }
 
             byte byteV = 0;
-            if(byte.TryParse(sArray[2], out byteV))
+            if(byte.TryParse(fields[2], out byteV))
             {
                 opeType = (RecordPackOpe)byteV;
             }
 
             m_filesList.Clear();
-            string[] slist = sArray[3] == "null" ? new string[0] : sArray[3].Split(',');
-            for(int i = 0; i< slist.Length; i++)
+            string[] files = fields[3] == "null" ? new string[0] : fields[3].Split(',');
+            for(int i = 0; i< files.Length; i++)
             {
-                m_filesList.Add(slist[i]);
+                m_filesList.Add(files[i]);
             }
             return true;
         }
