@@ -127,22 +127,22 @@ namespace ResRecordTool
                 return;
             }
 
-            string fileName = GetFilePath();
-            if(!Directory.Exists(fileName))
+            string dirPath = GetFilePath();
+            if(!Directory.Exists(dirPath))
             {
-                Directory.CreateDirectory(fileName);
+                Directory.CreateDirectory(dirPath);
             }
 
            
 
             FileStream fs = new FileStream(fPath, createNew);
-            StreamWriter sr = new StreamWriter(fs);
+            StreamWriter sw = new StreamWriter(fs);
             foreach (var item in packageBundles.Values)
             {
-                sr.WriteLine(item.OutPut());
+                sw.WriteLine(item.OutPut());
             }
 
-            sr.Close();
+            sw.Close();
             fs.Close();
 
         }
@@ -188,19 +188,19 @@ namespace ResRecordTool
 
             if (File.Exists(fPath))
             {
-                string[] stringArray = File.ReadAllLines(fPath);
+                string[] lines = File.ReadAllLines(fPath);
 
 
-                for (int i = 0; i < stringArray.Length; i++)
+                for (int i = 0; i < lines.Length; i++)
                 {
                     GResRecordItem item = null;
 
 
-                    if (!packageBundles.TryGetValue(stringArray[i], out item))
+                    if (!packageBundles.TryGetValue(lines[i], out item))
                     {
                         item = new GResRecordItem();
 
-                        if (item.Parse(stringArray[i]))
+                        if (item.Parse(lines[i]))
                         {
                             packageBundles.Add(item.bundleName, item);
                         }
