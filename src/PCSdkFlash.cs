@@ -293,8 +293,7 @@ public class PCSdkFlash
         fcdata.dwMsgID = FCMsg_SHOWWND;
         var sarr = string.Empty;
         fcdata.sarr = Encoding.UTF8.GetString(setByte2(sarr, sarr.Length));
-        int _cbCopyData = sarr.Length;
-        fcdata.dwData = _cbCopyData;
+        fcdata.dwData = sarr.Length;
         int _iMyUDMSize = Marshal.SizeOf(typeof(FCDATASTRUCT));
         byte[] _UDFileStruct = new byte[_iMyUDMSize];
         // Pinned so the address handed to the receiver stays fixed while the synchronous
@@ -327,8 +326,7 @@ public class PCSdkFlash
         var sarr = "1";
         // "1" becomes the bytes 0x31 0x00, which UTF-8 decodes to "1" followed by a NUL character.
         fcdata.sarr = Encoding.UTF8.GetString(setByte2(sarr, sarr.Length));
-        int _cbCopyData = sarr.Length;
-        fcdata.dwData = _cbCopyData;
+        fcdata.dwData = sarr.Length;
         int _iMyUDMSize = Marshal.SizeOf(typeof(FCDATASTRUCT));
         byte[] _UDFileStruct = new byte[_iMyUDMSize];
         GCHandle _scriptPtr = GCHandle.Alloc(_UDFileStruct, GCHandleType.Pinned);

@@ -253,8 +253,7 @@ public class PCSdkFlashDirect
         fcdata.dwMsgID = FCMsg_SHOWWND;
         var sarr = string.Empty;
         fcdata.sarr = Encoding.UTF8.GetString(setByte2(sarr, sarr.Length));
-        int _cbCopyData = sarr.Length;
-        fcdata.dwData = _cbCopyData;
+        fcdata.dwData = sarr.Length;
         int _iMyUDMSize = Marshal.SizeOf(typeof(FCDATASTRUCT));
         byte[] _UDFileStruct = new byte[_iMyUDMSize];
         // Pinning keeps the address given to the receiver fixed during the synchronous
@@ -286,8 +285,7 @@ public class PCSdkFlashDirect
         var sarr = "1";
         // "1" becomes bytes 0x31 0x00, which UTF-8 decodes to "1" plus a NUL character.
         fcdata.sarr = Encoding.UTF8.GetString(setByte2(sarr, sarr.Length));
-        int _cbCopyData = sarr.Length;
-        fcdata.dwData = _cbCopyData;
+        fcdata.dwData = sarr.Length;
         int _iMyUDMSize = Marshal.SizeOf(typeof(FCDATASTRUCT));
         byte[] _UDFileStruct = new byte[_iMyUDMSize];
         GCHandle _scriptPtr = GCHandle.Alloc(_UDFileStruct, GCHandleType.Pinned);
