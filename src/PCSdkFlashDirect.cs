@@ -254,17 +254,17 @@ public class PCSdkFlashDirect
         var sarr = string.Empty;
         fcdata.sarr = Encoding.UTF8.GetString(setByte2(sarr, sarr.Length));
         fcdata.dwData = sarr.Length;
-        int _iMyUDMSize = Marshal.SizeOf(typeof(FCDATASTRUCT));
-        byte[] _UDFileStruct = new byte[_iMyUDMSize];
+        int _structSize = Marshal.SizeOf(typeof(FCDATASTRUCT));
+        byte[] _structBytes = new byte[_structSize];
         // Pinning keeps the address given to the receiver fixed during the synchronous
         // SendMessage.
-        GCHandle _scriptPtr = GCHandle.Alloc(_UDFileStruct, GCHandleType.Pinned);
-        IntPtr _AddrofPinedObject = _scriptPtr.AddrOfPinnedObject();
+        GCHandle _pinHandle = GCHandle.Alloc(_structBytes, GCHandleType.Pinned);
+        IntPtr _AddrofPinedObject = _pinHandle.AddrOfPinnedObject();
         Marshal.StructureToPtr(fcdata, _AddrofPinedObject, false);
         COPYDATASTRUCT cds;
         cds.lpData = _AddrofPinedObject;
         // cbData is the whole marshalled struct size.
-        cds.cbData = _iMyUDMSize;
+        cds.cbData = _structSize;
         cds.dwData = FCMsg_SYNCTOKEN;
         SendMessage(int.Parse(m_winid), WM_COPYDATA, 0, ref cds);
     }
@@ -286,14 +286,14 @@ public class PCSdkFlashDirect
         // "1" becomes bytes 0x31 0x00, which UTF-8 decodes to "1" plus a NUL character.
         fcdata.sarr = Encoding.UTF8.GetString(setByte2(sarr, sarr.Length));
         fcdata.dwData = sarr.Length;
-        int _iMyUDMSize = Marshal.SizeOf(typeof(FCDATASTRUCT));
-        byte[] _UDFileStruct = new byte[_iMyUDMSize];
-        GCHandle _scriptPtr = GCHandle.Alloc(_UDFileStruct, GCHandleType.Pinned);
-        IntPtr _AddrofPinedObject = _scriptPtr.AddrOfPinnedObject();
+        int _structSize = Marshal.SizeOf(typeof(FCDATASTRUCT));
+        byte[] _structBytes = new byte[_structSize];
+        GCHandle _pinHandle = GCHandle.Alloc(_structBytes, GCHandleType.Pinned);
+        IntPtr _AddrofPinedObject = _pinHandle.AddrOfPinnedObject();
         Marshal.StructureToPtr(fcdata, _AddrofPinedObject, false);
         COPYDATASTRUCT cds;
         cds.lpData = _AddrofPinedObject;
-        cds.cbData = _iMyUDMSize;
+        cds.cbData = _structSize;
         cds.dwData = FCMsg_SHOWWND;
         SendMessage(int.Parse(m_winid), WM_COPYDATA, 0, ref cds);
         NoticeLogOut();
