@@ -133,25 +133,25 @@ public class PCSdkWan360
 
 		
 		String time = null;
-		StringBuilder s2Builder = null;	  
-		 int len2 = IGetGameParamByKey_f(m_pNativeObject, "time", s2Builder, 0);
-		 s2Builder = new StringBuilder(len2);
-		 int ds2 = IGetGameParamByKey_f(m_pNativeObject, "time", s2Builder, len2);
-		time = s2Builder.ToString();
+		StringBuilder timeBuilder = null;	  
+		 int len2 = IGetGameParamByKey_f(m_pNativeObject, "time", timeBuilder, 0);
+		 timeBuilder = new StringBuilder(len2);
+		 int ds2 = IGetGameParamByKey_f(m_pNativeObject, "time", timeBuilder, len2);
+		time = timeBuilder.ToString();
 		
 		String sign = null;
-		StringBuilder s3Builder = null;	  
-		 int len3 = IGetGameParamByKey_f(m_pNativeObject, "sign", s3Builder, 0);
-		 s3Builder = new StringBuilder(len3);
-		 int ds3 = IGetGameParamByKey_f(m_pNativeObject, "sign", s3Builder, len3);
-		sign = s3Builder.ToString();
+		StringBuilder signBuilder = null;	  
+		 int len3 = IGetGameParamByKey_f(m_pNativeObject, "sign", signBuilder, 0);
+		 signBuilder = new StringBuilder(len3);
+		 int ds3 = IGetGameParamByKey_f(m_pNativeObject, "sign", signBuilder, len3);
+		sign = signBuilder.ToString();
 		
 		String skey = null;
-		StringBuilder s4Builder = null;	  
-		 int len4 = IGetGameParamByKey_f(m_pNativeObject, "skey", s4Builder, 0);
-		 s4Builder = new StringBuilder(len4);
-		 int ds4 = IGetGameParamByKey_f(m_pNativeObject, "skey", s4Builder, len4);
-		skey = s4Builder.ToString();
+		StringBuilder skeyBuilder = null;	  
+		 int len4 = IGetGameParamByKey_f(m_pNativeObject, "skey", skeyBuilder, 0);
+		 skeyBuilder = new StringBuilder(len4);
+		 int ds4 = IGetGameParamByKey_f(m_pNativeObject, "skey", skeyBuilder, len4);
+		skey = skeyBuilder.ToString();
 		
 		// Four values joined by commas, e.g. "123,1700,abc,xyz"; a comma inside any value would
 		// shift the fields for the receiver.
