@@ -109,57 +109,57 @@ public class PCSdkBtwf
         StringBuilder lssbdUserId = null;
         // The first call passes a null buffer and size 0; its result sizes the buffer for the
         // second call. The same two calls repeat for each key below.
-        int lull = IGetGameParamByKey_f(m_pNativeObject, "uid", lssbdUserId, 0);
-        lssbdUserId = new StringBuilder(lull);
-        lull = IGetGameParamByKey_f(m_pNativeObject, "uid", lssbdUserId, lull);
+        int len = IGetGameParamByKey_f(m_pNativeObject, "uid", lssbdUserId, 0);
+        lssbdUserId = new StringBuilder(len);
+        len = IGetGameParamByKey_f(m_pNativeObject, "uid", lssbdUserId, len);
         lssUserId = lssbdUserId.ToString();
 
         // 生成签名的时间点时间戳
         string lssTime;
         StringBuilder lssbdTime = null;
-        lull = IGetGameParamByKey_f(m_pNativeObject, "time", lssbdTime, 0);
-        lssbdTime = new StringBuilder(lull);
-        lull = IGetGameParamByKey_f(m_pNativeObject, "time", lssbdTime, lull);
+        len = IGetGameParamByKey_f(m_pNativeObject, "time", lssbdTime, 0);
+        lssbdTime = new StringBuilder(len);
+        len = IGetGameParamByKey_f(m_pNativeObject, "time", lssbdTime, len);
         lssTime = lssbdTime.ToString();
 
         // 生成MD5验证码
         string lssSignCode;
         StringBuilder lssbdSignCode = null;
-        lull = IGetGameParamByKey_f(m_pNativeObject, "sign", lssbdSignCode, 0);
-        lssbdSignCode = new StringBuilder(lull);
-        lull = IGetGameParamByKey_f(m_pNativeObject, "sign", lssbdSignCode, lull);
+        len = IGetGameParamByKey_f(m_pNativeObject, "sign", lssbdSignCode, 0);
+        lssbdSignCode = new StringBuilder(len);
+        len = IGetGameParamByKey_f(m_pNativeObject, "sign", lssbdSignCode, len);
         lssSignCode = lssbdSignCode.ToString();
 
         // 登录用户帐号的skey
         string lssSkey;
         StringBuilder lssbdSkey = null;
-        lull = IGetGameParamByKey_f(m_pNativeObject, "skey", lssbdSkey, 0);
-        lssbdSkey = new StringBuilder(lull);
-        lull = IGetGameParamByKey_f(m_pNativeObject, "skey", lssbdSkey, lull);
+        len = IGetGameParamByKey_f(m_pNativeObject, "skey", lssbdSkey, 0);
+        lssbdSkey = new StringBuilder(len);
+        len = IGetGameParamByKey_f(m_pNativeObject, "skey", lssbdSkey, len);
         lssSkey = lssbdSkey.ToString(); 
         
         // 游戏进入方式 call:打开游戏界面, tray:后台静默登录
         string lssType;
         StringBuilder lssbdType = null;
-        lull = IGetGameParamByKey_f(m_pNativeObject, "type", lssbdType, 0);
-        lssbdType = new StringBuilder(lull);
-        lull = IGetGameParamByKey_f(m_pNativeObject, "type", lssbdType, lull);
+        len = IGetGameParamByKey_f(m_pNativeObject, "type", lssbdType, 0);
+        lssbdType = new StringBuilder(len);
+        len = IGetGameParamByKey_f(m_pNativeObject, "type", lssbdType, len);
         lssType = lssbdType.ToString();
         
         // 其他重要启动参数-加密
         string lssExts;
         StringBuilder lssbdExts = null;
-        lull = IGetGameParamByKey_f(m_pNativeObject, "exts", lssbdExts, 0);
-        lssbdExts = new StringBuilder(lull);
-        lull = IGetGameParamByKey_f(m_pNativeObject, "exts", lssbdExts, lull);
+        len = IGetGameParamByKey_f(m_pNativeObject, "exts", lssbdExts, 0);
+        lssbdExts = new StringBuilder(len);
+        len = IGetGameParamByKey_f(m_pNativeObject, "exts", lssbdExts, len);
         lssExts = lssbdExts.ToString();
 
         // 是否是大人登录
         string lssIsAdult;
         StringBuilder lssbdIsAdult = null;
-        lull = IGetGameParamByKey_f(m_pNativeObject, "is_adult", lssbdIsAdult, 0);
-        lssbdIsAdult = new StringBuilder(lull);
-        lull = IGetGameParamByKey_f(m_pNativeObject, "is_adult", lssbdIsAdult, lull);
+        len = IGetGameParamByKey_f(m_pNativeObject, "is_adult", lssbdIsAdult, 0);
+        lssbdIsAdult = new StringBuilder(len);
+        len = IGetGameParamByKey_f(m_pNativeObject, "is_adult", lssbdIsAdult, len);
         lssIsAdult = lssbdIsAdult.ToString();
 
         // Seven values joined by commas in fixed order uid,time,sign,skey,type,exts,is_adult; an
