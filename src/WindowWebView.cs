@@ -13,7 +13,7 @@ using System.IO;
         protected Browser browser;
         protected RawImage webViewImage;
         protected RectTransform webViewRoot;
-        static UsePICKEY pickTokenDelegate;
+        static UsePICKEY pendingPick;
         void Awake()
         {
             browser = transform.parent.GetComponent<Browser>();
@@ -61,10 +61,10 @@ using System.IO;
     // Update is called once per frame
     void Update ()
 	{
-          if (pickTokenDelegate != null && !pickTokenDelegate.EventFinished) {
-              pickTokenDelegate.EventFinished = true;
-              AccessToken.pickTokenDelegate(pickTokenDelegate);
-              pickTokenDelegate = null;
+          if (pendingPick != null && !pendingPick.EventFinished) {
+              pendingPick.EventFinished = true;
+              AccessToken.pickTokenDelegate(pendingPick);
+              pendingPick = null;
           }
 	}
 	
@@ -76,7 +76,7 @@ using System.IO;
 
             browser.RegisterFunction("AccessToken", delegate (object args) {
                 Debug.Log("AccessToken entry");
-                pickTokenDelegate = new UsePICKEY((int)((double)args));
+                pendingPick = new UsePICKEY((int)((double)args));
                 return null;
             });
 
