@@ -8,7 +8,7 @@ using System;
 public class GlZfWebView : MonoBehaviour
 {
     Browser browser;
-    static UsePICKEY pickTokenDelegate;
+    static UsePICKEY pendingPick;
 
 
     void Awake()
@@ -53,10 +53,10 @@ public class GlZfWebView : MonoBehaviour
     // Update is called once per frame
 	void Update ()
 	{
-          if (pickTokenDelegate != null && !pickTokenDelegate.EventFinished) {
-              pickTokenDelegate.EventFinished = true;
-              AccessToken.pickTokenDelegate(pickTokenDelegate);
-              pickTokenDelegate = null;
+          if (pendingPick != null && !pendingPick.EventFinished) {
+              pendingPick.EventFinished = true;
+              AccessToken.pickTokenDelegate(pendingPick);
+              pendingPick = null;
           }
 	}
 
@@ -64,7 +64,7 @@ public class GlZfWebView : MonoBehaviour
     {
         browser.messageEvent += OnMessage;
         browser.RegisterFunction("AccessToken", delegate (object args) {
-            pickTokenDelegate = new UsePICKEY((int)((double)args));
+            pendingPick = new UsePICKEY((int)((double)args));
             return null;
         });
 
