@@ -18,7 +18,7 @@ public class EnhanceShow : MonoBehaviour
     /// Init builds exactly this many cards and reads itemData[i] and itemImgData[i] for each, so
     /// both lists need at least seven entries.
     /// </summary>
-    private int cardCount = 7;
+    private int itemCount = 7;
 
     public List<string> itemData = new List<string>();
     public List<object> itemImgData = new List<object>();
@@ -88,7 +88,7 @@ public class EnhanceShow : MonoBehaviour
 
     public void Init()
     {
-        for (int i = 0; i < cardCount; i++)
+        for (int i = 0; i < itemCount; i++)
         {
             var obj = GameObject.Instantiate(prefabObj);
             obj.SetActive(true);
