@@ -91,7 +91,7 @@ public class PCSdkFlash
 
     struct COPYDATASTRUCT
     {
-        public int dwData;
+        public IntPtr dwData;
         public int cbData;
         public IntPtr lpData;
     }
@@ -305,7 +305,7 @@ public class PCSdkFlash
         cds.lpData = _AddrofPinedObject;
         // cbData is the whole marshalled struct, not the text length.
         cds.cbData = _structSize;
-        cds.dwData = FCMsg_SYNCTOKEN;
+        cds.dwData = (IntPtr)FCMsg_SYNCTOKEN;
         SendMessage(int.Parse(m_winid), WM_COPYDATA, 0, ref cds);
     }
 
@@ -335,7 +335,7 @@ public class PCSdkFlash
         COPYDATASTRUCT cds;
         cds.lpData = _AddrofPinedObject;
         cds.cbData = _structSize;
-        cds.dwData = FCMsg_SHOWWND;
+        cds.dwData = (IntPtr)FCMsg_SHOWWND;
         SendMessage(int.Parse(m_winid), WM_COPYDATA, 0, ref cds);
         NoticeLogOut();
     }

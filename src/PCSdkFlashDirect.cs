@@ -44,7 +44,7 @@ public class PCSdkFlashDirect
 
     struct COPYDATASTRUCT
     {
-        public int dwData;
+        public IntPtr dwData;
         public int cbData;
         public IntPtr lpData;
     }
@@ -265,7 +265,7 @@ public class PCSdkFlashDirect
         cds.lpData = _AddrofPinedObject;
         // cbData is the whole marshalled struct size.
         cds.cbData = _structSize;
-        cds.dwData = FCMsg_SYNCTOKEN;
+        cds.dwData = (IntPtr)FCMsg_SYNCTOKEN;
         SendMessage(int.Parse(m_winid), WM_COPYDATA, 0, ref cds);
     }
 
@@ -294,7 +294,7 @@ public class PCSdkFlashDirect
         COPYDATASTRUCT cds;
         cds.lpData = _AddrofPinedObject;
         cds.cbData = _structSize;
-        cds.dwData = FCMsg_SHOWWND;
+        cds.dwData = (IntPtr)FCMsg_SHOWWND;
         SendMessage(int.Parse(m_winid), WM_COPYDATA, 0, ref cds);
         NoticeLogOut();
     }

@@ -9,12 +9,14 @@
 #include <stdlib.h>
 #include <string.h>
 #include <errno.h>
+#include <stdint.h>
 #include <unistd.h>
 
 typedef int (*WNDENUMPROC)(void *hwnd, unsigned lParam);
 
-/* As PCSdkFlash declares it: two ints, then the pointer to the data (at offset 8). */
-typedef struct { int dwData; int cbData; void *lpData; } COPYDATASTRUCT;
+/* As Windows lays it out: a pointer-sized dwData (ULONG_PTR), a 32-bit cbData (DWORD), then the
+ * pointer to the data. */
+typedef struct { uintptr_t dwData; unsigned cbData; void *lpData; } COPYDATASTRUCT;
 /* What the Flash launcher's window (the --winid one) reads from lpData: an id, the text, a length. */
 typedef struct { int dwMsgID; char sarr[1024]; int dwData; } FCDATASTRUCT;
 
@@ -72,9 +74,9 @@ unsigned GetWindowThreadProcessId(void *hwnd, unsigned *pid)
 int SendMessageA(int hwnd, int msg, int wParam, COPYDATASTRUCT *cds)
 {
 	if (msg == 0x004A && cds) {
-		printf("user32: SendMessageA hwnd=%d WM_COPYDATA wParam=%d dwData=%d cbData=%d lpData=%p\n",
-		       hwnd, wParam, cds->dwData, cds->cbData, cds->lpData);
-		if (cds->lpData && cds->cbData == (int)sizeof(FCDATASTRUCT)) {
+		printf("user32: SendMessageA hwnd=%d WM_COPYDATA wParam=%d dwData=%lu cbData=%u lpData=%p\n",
+		       hwnd, wParam, (unsigned long)cds->dwData, cds->cbData, cds->lpData);
+		if (cds->lpData && cds->cbData == sizeof(FCDATASTRUCT)) {
 			const FCDATASTRUCT *fc = cds->lpData;
 			printf("user32: WM_COPYDATA data dwMsgID=%d sarr=%.1024s dwData=%d\n", fc->dwMsgID, fc->sarr, fc->dwData);
 		}

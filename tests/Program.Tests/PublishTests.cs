@@ -158,7 +158,7 @@ public class PublishTests : IDisposable
 
         string direct = Run("PCSdkFlashDirect", Env(), "--token=T", "--winid=5", "--tokenLogin=tk");
         Assert.Contains("lua: login {\"token\":\"T\",\"winid\":\"5\",\"tokenLogin\":\"tk\",\"source\":\"\",\"fcext\":\"\",\"fileparam\":\"\"}\n", direct);
-        Assert.Contains("hwnd=5 WM_COPYDATA wParam=0 dwData=1", direct);
+        Assert.Contains("hwnd=5 WM_COPYDATA wParam=0 dwData=1 cbData=1032", direct);
         Assert.Contains("PCSdkFlash Start 3lwsj_main.exe {type:1}", direct);
     }
 
